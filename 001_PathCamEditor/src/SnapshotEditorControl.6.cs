@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+
+namespace PathCamEditor
+{
+    public partial class SnapshotEditorControl
+        : UserControl,
+          IGridEditor
+    {
+    }
+}
