@@ -4,11 +4,9 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Structures;
 using CommonResource;
 using CommonResource.Utils;
 using ColorSlider;
-using Emgu.CV.Bitmap;
 
 namespace PathCamEditor
 {
@@ -356,7 +354,7 @@ namespace PathCamEditor
                 // format.
                 mnuPaste.Enabled = Clipboard.ContainsData("PathCamShapes");
 
-                mnuChangeImage.Enabled = _shapeUnderMouse?.Shape_Type == DrawShapeType.Image;
+                mnuChangeImage.Enabled = _shapeUnderMouse?.Shape_Type == DrawShapeType.Image_Selection;
                 mnuCut.Enabled = mnuCopy.Enabled = mnuDelete.Enabled = Shapes.Any(s => s.isSelected);
                 // Crop, copy-selection and save-selected need a selection with a non-zero size on
                 // both axes. Abs is used because a drag to the left or upward can leave a negative
@@ -376,7 +374,7 @@ namespace PathCamEditor
 
         private void btn_ChangeImage_Click(object sender, EventArgs e)
         {
-            if (SelectedShape?.Shape_Type == DrawShapeType.Image)
+            if (SelectedShape?.Shape_Type == DrawShapeType.Image_Selection)
             {
                 SelectedShape.Image = SelectImage();
                 RedrawInternal();
@@ -520,7 +518,7 @@ namespace PathCamEditor
                 // image with no selection.
                 SelectedShape = null;
                 SelectionArea = null;
-                InitDrawingTool(DrawShapeType.None, true);
+                InitDrawingTool(DrawShapeType.Select, true);
                 CreateUndoPoint();
                 RedrawInternal();
             }
@@ -554,12 +552,12 @@ namespace PathCamEditor
 
         private void bp_Circle_MouseEnter(object sender, EventArgs e)
         {
-            if (_nextShape != DrawShapeType.Circle) bp_Circle.Image = Properties.Resources.Circle_Rollover;
+            if (_nextShape != DrawShapeType.Ellipse) bp_Circle.Image = Properties.Resources.Circle_Rollover;
         }
 
         private void bp_Circle_MouseLeave(object sender, EventArgs e)
         {
-            if (_nextShape != DrawShapeType.Circle) bp_Circle.Image = Properties.Resources.Circle;
+            if (_nextShape != DrawShapeType.Ellipse) bp_Circle.Image = Properties.Resources.Circle;
         }
 
         private void pb_ArrowEnd_MouseEnter(object sender, EventArgs e)
@@ -604,12 +602,12 @@ namespace PathCamEditor
 
         private void bp_Image_MouseEnter(object sender, EventArgs e)
         {
-            if (_nextShape != DrawShapeType.Image) bp_Image.Image = Properties.Resources.InsertImage_Rollover;
+            if (_nextShape != DrawShapeType.Image_Selection) bp_Image.Image = Properties.Resources.InsertImage_Rollover;
         }
 
         private void bp_Image_MouseLeave(object sender, EventArgs e)
         {
-            if (_nextShape != DrawShapeType.Image) bp_Image.Image = Properties.Resources.InsertImage;
+            if (_nextShape != DrawShapeType.Image_Selection) bp_Image.Image = Properties.Resources.InsertImage;
         }
 
         private void bp_Sequence_MouseEnter(object sender, EventArgs e)
@@ -694,12 +692,12 @@ namespace PathCamEditor
 
         private void pb_Grid_MouseEnter(object sender, EventArgs e)
         {
-            if (_nextShape != DrawShapeType.AddGrid) pb_Grid.Image = Properties.Resources.Grid_Tool_Rollover;
+            if (_nextShape != DrawShapeType.Grid) pb_Grid.Image = Properties.Resources.Grid_Tool_Rollover;
         }
 
         private void pb_Grid_MouseLeave(object sender, EventArgs e)
         {
-            if (_nextShape != DrawShapeType.AddGrid) pb_Grid.Image = Properties.Resources.Grid_Tool;
+            if (_nextShape != DrawShapeType.Grid) pb_Grid.Image = Properties.Resources.Grid_Tool;
         }
 
         private void pb_Grid_Click(object sender, EventArgs e)

@@ -76,7 +76,7 @@ namespace PathCamEditor
                 if (_nextShape == DrawShapeType.Closed)
                     return;
 
-                if (_nextShape == DrawShapeType.Eyedropper)
+                if (_nextShape == DrawShapeType.SelectNoScale)
                 {
                     // The eyedropper samples the fully rendered image, including annotations, not
                     // the raw snapshot. GetPixel throws if the point lies outside the bitmap; the
@@ -84,7 +84,7 @@ namespace PathCamEditor
                     ToolConfig.ChipColor = GetCurrentImage().GetPixel(pt.X, pt.Y);
                     // After one pick the tool falls back to Select. The chip-scaling timer is
                     // started to show the picked colour.
-                    InitDrawingTool(DrawShapeType.Select, persistent: true);
+                    InitDrawingTool(DrawShapeType.Select, clearSelection: true);
                     timer_ScaleChip.Enabled = true;
                 }
                 else if (_nextShape == DrawShapeType.Image_Selection)
@@ -196,7 +196,7 @@ namespace PathCamEditor
                     else
                     {
                         if (_nextShape == DrawShapeType.Closed)
-                            InitDrawingTool(DrawShapeType.Select, persistent: false);
+                            InitDrawingTool(DrawShapeType.Select, clearSelection: false);
 
                         // Ctrl adds to the selection. Pressing on a shape that is already selected
                         // also keeps the group, so the whole group can be dragged.
@@ -487,7 +487,7 @@ namespace PathCamEditor
             {
                 if (_nextShape == DrawShapeType.Closed)
                     curCursor = Cursors.Default;
-                else if (_nextShape == DrawShapeType.Eyedropper)
+                else if (_nextShape == DrawShapeType.SelectNoScale)
                     curCursor = PathCamCursors.EyeDropperCursor;
                 else
                 {
@@ -670,9 +670,9 @@ namespace PathCamEditor
                 {
                     textText.Text = SelectedShape.Text;
                     cbFont.SelectedItem = SelectedShape.Font;
-                    // The font size is set as an invariant-culture string.
+                    // The font size is set as the float the items hold.
                     cbFont_Size.SelectedItem =
-                        SelectedShape.Font_Size.ToString(CultureInfo.InvariantCulture);
+                        SelectedShape.Font_Size;
                     cbBold.Checked = SelectedShape.isBold;
                     cbItalic.Checked = SelectedShape.isItalic;
                     cbDrawBox.Checked = SelectedShape.isDrawBox;

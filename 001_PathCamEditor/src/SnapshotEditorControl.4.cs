@@ -133,7 +133,7 @@ namespace PathCamEditor
 
         private void AddSelectChip()
         {
-            InitDrawingTool(DrawShapeType.SelectChip, true);
+            InitDrawingTool(DrawShapeType.SelectNoScale, true);
             bp_SelectChip.Image = Resources.Select_Chip_Activated;
             lbl_Bottom.Text = "Select scaling chip.";
             RedrawInternal();
@@ -164,7 +164,7 @@ namespace PathCamEditor
 
         private void AddDrawArrowEnd()
         {
-            InitDrawingTool(DrawShapeType.Line, true);
+            InitDrawingTool(DrawShapeType.ArrowEnd, true);
             _arrowBegin = false;
             _arrowEnd = true;
             pb_ArrowEnd.Image = Resources.Arrow_End_Activated;
@@ -174,7 +174,7 @@ namespace PathCamEditor
 
         private void AddDrawText()
         {
-            InitDrawingTool(DrawShapeType.Label, true);
+            InitDrawingTool(DrawShapeType.Text, true);
             textText.Text = " ";
             pb_Text.Image = Resources.Text_Activated;
             RedrawInternal();
@@ -183,7 +183,7 @@ namespace PathCamEditor
 
         private void AddDrawFreeHand()
         {
-            InitDrawingTool(DrawShapeType.FreehandLine, true);
+            InitDrawingTool(DrawShapeType.FreeHand, true);
             bp_FreeHand.Image = Resources.pencil_Activated;
             RedrawInternal();
             lbl_Bottom.Text = "Hold down <Alt> to create multiple lines.";
@@ -191,7 +191,7 @@ namespace PathCamEditor
 
         private void AddPathMeasure()
         {
-            InitDrawingTool(DrawShapeType.PathMeasuringTool, true);
+            InitDrawingTool(DrawShapeType.PathMeasure, true);
             bp_PathMeasure.Image = Resources.Freehand_Line_Measure_Activated;
             RedrawInternal();
             lbl_Bottom.Text = "Hold down <Alt> to create multiple lines.";
@@ -207,7 +207,7 @@ namespace PathCamEditor
 
         private void AddInsertImage()
         {
-            InitDrawingTool(DrawShapeType.Image, true);
+            InitDrawingTool(DrawShapeType.Image_Selection, true);
             bp_Image.Image = Resources.InsertImage_Activated;
             RedrawInternal();
             lbl_Bottom.Text = "Hold down <Alt> to add multiple images.";
@@ -235,7 +235,7 @@ namespace PathCamEditor
                     using (Stream fileStream = File.Open(openFileDialog1.FileName, FileMode.Open))
                         try
                         {
-                            return new Bitmap(Image.FromStream(fileStream));
+                            return new Bitmap(System.Drawing.Image.FromStream(fileStream));
                         }
                         catch (Exception e)
                         {
@@ -308,7 +308,7 @@ namespace PathCamEditor
 
         private void AddMeasureLine()
         {
-            InitDrawingTool(DrawShapeType.Measure, true);
+            InitDrawingTool(DrawShapeType.MeasuringLine, true);
             bp_MeasureLine.Image = Resources.MeasureLine_Activated;
             RedrawInternal();
             lbl_Bottom.Text = "Hold down <Alt> to create multiple lines.\r\nHold down <Shift> to make line\r\nat 45 degree increments.";
@@ -316,7 +316,7 @@ namespace PathCamEditor
 
         private void AddMeasureSquare()
         {
-            InitDrawingTool(DrawShapeType.MeasureSquare, true);
+            InitDrawingTool(DrawShapeType.MeasuringSquare, true);
             bp_MeasureSquare.Image = Resources.SquareArea_Activated;
             RedrawInternal();
             lbl_Bottom.Text = "Hold down <Alt> to create multiple rectangles.\r\nHold down <Shift> to make a perfect square.";
@@ -324,7 +324,7 @@ namespace PathCamEditor
 
         private void AddMeasureCircle()
         {
-            InitDrawingTool(DrawShapeType.MeasureCircle, true);
+            InitDrawingTool(DrawShapeType.MeasuringCircle, true);
             bp_MeasureCircle.Image = Resources.CircleArea_Activated;
             RedrawInternal();
             lbl_Bottom.Text = "Hold down <Alt> to create multiple ellipses.\r\nHold down <Shift> to make a perfect circle.";
@@ -332,7 +332,7 @@ namespace PathCamEditor
 
         private void AddDrawEnclosedMeasured()
         {
-            InitDrawingTool(DrawShapeType.EnclosedMeasure, true);
+            InitDrawingTool(DrawShapeType.MeasuringFreeHand, true);
             bp_MeasurePen.Image = Resources.Pencil_Measure_Activated;
             RedrawInternal();
             lbl_Bottom.Text = "Hold down <Alt> to create multiple areas.";
@@ -470,7 +470,7 @@ namespace PathCamEditor
             ToolConfig.FontSize = float.Parse(cbFont_Size.SelectedItem.ToString());
             if (SelectedShape != null && _allowChanges)
             {
-                if (SelectedShape.Shape_Type == DrawShapeType.Label)
+                if (SelectedShape.Shape_Type == DrawShapeType.Text)
                 {
                     // Focus returns to the label text box, so typing can carry on after a font
                     // change.
@@ -491,7 +491,7 @@ namespace PathCamEditor
             ToolConfig.Font = cbFont.SelectedItem.ToString();
             if (SelectedShape != null && _allowChanges)
             {
-                if (SelectedShape.Shape_Type == DrawShapeType.Label)
+                if (SelectedShape.Shape_Type == DrawShapeType.Text)
                 {
                     textText.Focus();
                 }
@@ -510,7 +510,7 @@ namespace PathCamEditor
             ToolConfig.Bold = cbBold.Checked;
             if (SelectedShape != null && _allowChanges)
             {
-                if (SelectedShape.Shape_Type == DrawShapeType.Label)
+                if (SelectedShape.Shape_Type == DrawShapeType.Text)
                 {
                     textText.Focus();
                 }
@@ -529,7 +529,7 @@ namespace PathCamEditor
             ToolConfig.Italic = cbItalic.Checked;
             if (SelectedShape != null && _allowChanges)
             {
-                if (SelectedShape.Shape_Type == DrawShapeType.Label)
+                if (SelectedShape.Shape_Type == DrawShapeType.Text)
                 {
                     textText.Focus();
                 }
@@ -548,7 +548,7 @@ namespace PathCamEditor
             ToolConfig.DrawBox = cbDrawBox.Checked;
             if (SelectedShape != null && _allowChanges)
             {
-                if (SelectedShape.Shape_Type == DrawShapeType.Label)
+                if (SelectedShape.Shape_Type == DrawShapeType.Text)
                 {
                     textText.Focus();
                 }
@@ -605,7 +605,7 @@ namespace PathCamEditor
                 SelectedShape.Text = textText.Text;                
                 RedrawInternal();
             }
-            if (SelectedShape.Shape_Type == DrawShapeType.Label)
+            if (SelectedShape.Shape_Type == DrawShapeType.Text)
             {
                 SelectWord();
             }
@@ -613,7 +613,7 @@ namespace PathCamEditor
 
         private void textText_SelectionChanged(object sender, EventArgs e)
         {
-            if (SelectedShape != null && SelectedShape.Shape_Type == DrawShapeType.Label)
+            if (SelectedShape != null && SelectedShape.Shape_Type == DrawShapeType.Text)
             {
                 // The selection range is stored on the shape so the selection can be drawn on the
                 // label inside the image.

@@ -121,8 +121,8 @@ namespace PathCamEditor
                     var current_image = this.GetCurrentImage();
                     // The unannotated crop goes to the original path and the rendered image to the
                     // main path. FilterIndex 1 is PNG, which is saved with quality 0.
-                    Image.Snapshot.SaveImage(path.OriginalPath(), saveFileDialog.FilterIndex == 1 ? 0 : 90);
-                    current_image.SaveImage(path, saveFileDialog.FilterIndex == 1 ? 0 : 90);
+                    Image.Snapshot.SaveImage(path.OriginalPath(), saveFileDialog.FilterIndex == 1 ? 0 : quality);
+                    current_image.SaveImage(path, saveFileDialog.FilterIndex == 1 ? 0 : quality);
                     current_image.TrySaveThumbnail(path.ThumbnailPath());
                     // The measuring grid is stored only while it is displayed.
                     Shapes.Save(path.AnnotationsPath(), DisplayGrid ? MeasuringGrid : null);
@@ -186,7 +186,7 @@ namespace PathCamEditor
                     // point was actually created.
                     if (hasCropt == true)
                     {
-                        InitDrawingTool(DrawShapeType.Pointer, true);
+                        InitDrawingTool(DrawShapeType.Select, true);
                         zoomPanel.Reset(new Size(Image.Snapshot.Width, Image.Snapshot.Height));
                     }
                 }
@@ -293,7 +293,7 @@ namespace PathCamEditor
                         this.lblPen.Text = "Table Options";
                         break;
 
-                    case DrawShapeType.Arrow:
+                    case DrawShapeType.ArrowEnd:
                         this.pnl_Draw.Controls.Add(this.pnl_ArrowHead);
                         this.pnl_Draw.Controls.Add(this.pnlTrans);
                         this.pnl_Draw.Controls.Add(this.pnl_Pen);
@@ -306,7 +306,7 @@ namespace PathCamEditor
                         this.cbFill.Visible = false;
                         this.lblPen.Text = "Freehand Line Options";
                         break;
-                    case DrawShapeType.FreeHandSnapClose:
+                    case DrawShapeType.Enclosed:
                         this.pnl_Draw.Controls.Add(this.pnlTrans);
                         this.pnl_Draw.Controls.Add(this.pnl_Pen);
                         this.cbFill.Visible = true;
@@ -320,11 +320,11 @@ namespace PathCamEditor
                         this.pnl_TextBox.Visible = true;
                         this.lblPen.Text = "Text Options";
                         break;
-                    case DrawShapeType.Image:
+                    case DrawShapeType.Image_Selection:
                         this.pnl_Draw.Controls.Add(this.pnlTrans);
                         this.pnl_Draw.Controls.Add(this.pnl_Image);
                         break;
-                    case DrawShapeType.Chip:
+                    case DrawShapeType.Sequence:
                         this.pnl_Draw.Controls.Add(this.pnl_Prop_Text);
                         this.pnl_Draw.Controls.Add(this.pnl_Sequence);
                         this.pnl_Draw.Controls.Add(this.pnl_Pen);
@@ -332,7 +332,7 @@ namespace PathCamEditor
                         this.pnl_TextBox.Visible = false;
                         this.lblPen.Text = "Sequential Labeling Options";
                         break;
-                    case DrawShapeType.Line:
+                    case DrawShapeType.MeasuringLine:
                         // Unit options appear only for a calibrated image. The same holds for the
                         // other measuring tools.
                         if (Image.PixelsPerMeter > 0)
@@ -349,7 +349,7 @@ namespace PathCamEditor
                         this.pnl_TextBox.Visible = false;
                         this.lblPen.Text = "Line Measure Options";
                         break;
-                    case DrawShapeType.FreehandMeasure:
+                    case DrawShapeType.PathMeasure:
                         if (Image.PixelsPerMeter > 0)
                         {
                             this.pnl_Draw.Controls.Add(this.pnlMeasurementUnits);
@@ -363,7 +363,7 @@ namespace PathCamEditor
                         this.pnl_TextBox.Visible = false;
                         this.lblPen.Text = "Freehand Measure Options";
                         break;
-                    case DrawShapeType.RectangleMeasure:
+                    case DrawShapeType.MeasuringSquare:
                         if (Image.PixelsPerMeter > 0)
                         {
                             this.pnl_Draw.Controls.Add(this.pnlMeasurementUnits);
@@ -377,7 +377,7 @@ namespace PathCamEditor
                         this.pnl_TextBox.Visible = false;
                         this.lblPen.Text = "Rectangle Measure Options";
                         break;
-                    case DrawShapeType.EllipseMeasure:
+                    case DrawShapeType.MeasuringCircle:
                         if (Image.PixelsPerMeter > 0)
                         {
                             this.pnl_Draw.Controls.Add(this.pnlMeasurementUnits);
@@ -391,7 +391,7 @@ namespace PathCamEditor
                         this.pnl_TextBox.Visible = false;
                         this.lblPen.Text = "Ellipse Measure Options";
                         break;
-                    case DrawShapeType.ShapeMeasure:
+                    case DrawShapeType.MeasuringFreeHand:
                         if (Image.PixelsPerMeter > 0)
                         {
                             this.pnl_Draw.Controls.Add(this.pnlMeasurementUnits);
@@ -412,12 +412,12 @@ namespace PathCamEditor
                         }
                         this.pnl_Draw.Controls.Add(this.pnlGrid);
                         break;
-                    case DrawShapeType.Crop:
-                    case DrawShapeType.CropEllipse:
-                    case DrawShapeType.CropShape:
+                    case DrawShapeType.SelectRectangle:
+                    case DrawShapeType.SelectCircle:
+                    case DrawShapeType.SelectPath:
                         this.pnl_Draw.Controls.Add(this.pnl_SelectOptions);
                         break;
-                    case DrawShapeType.Pointer:
+                    case DrawShapeType.Select:
                         this.pnl_Draw.Controls.Add(this.pnlTrans);
                         this.pnl_Draw.Controls.Add(this.pnl_Pen);
                         this.cbFill.Visible = true;
@@ -491,7 +491,7 @@ namespace PathCamEditor
                 // Pixels outside the ellipse or shape clip stay transparent.
                 g.Clear(Color.Transparent);
 
-                if (selection.Shape_Type == DrawShapeType.CropEllipse)
+                if (selection.Shape_Type == DrawShapeType.SelectCircle)
                 {
                     var gp = new GraphicsPath();
 
@@ -500,7 +500,7 @@ namespace PathCamEditor
                     gp.AddEllipse(0, 0, cropRectangle.Width, cropRectangle.Height);
                     g.SetClip(gp);
                 }
-                if (selection.Shape_Type == DrawShapeType.CropShape)
+                if (selection.Shape_Type == DrawShapeType.SelectPath)
                 {
                     // Path points are used as given, in image coordinates. They are not shifted by
                     // the crop origin.
@@ -688,6 +688,11 @@ namespace PathCamEditor
         private void bp_AdjustImage_MouseEnter(object sender, EventArgs e)
         {
             bp_AdjustImage.Image = Properties.Resources.Adjust_Rollover;
+        }
+
+        private void bp_AdjustImage_MouseLeave(object sender, EventArgs e)
+        {
+            bp_AdjustImage.Image = Properties.Resources.Adjust;
         }
     }
 }

@@ -424,7 +424,7 @@ namespace PathCamEditor
             SetLabelPosition(ToolConfig.LabelPos);
 
             // select Select Area as default drawing tool
-            InitDrawingTool(DrawShapeType.NoShape);
+            InitDrawingTool(DrawShapeType.Select);
 
             // Chip detection runs once per image: the flag is cleared before the timer starts so
             // reopening the editor does not detect again.
@@ -572,7 +572,7 @@ namespace PathCamEditor
 
         private void deselectDrawingToolToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            InitDrawingTool(DrawShapeType.NoShape);
+            InitDrawingTool(DrawShapeType.Select);
             RedrawInternal();
         }
 
