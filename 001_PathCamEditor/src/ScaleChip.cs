@@ -118,10 +118,8 @@ namespace PathCamEditor
             }
             finally
             {
-                // A full collection is forced even when detection throws, waiting up to 500 ms for
-                // it to finish.
+                // A full collection is forced even when detection throws.
                 System.GC.Collect(2);
-                System.GC.WaitForFullGCComplete(500);
             }
         }
 
@@ -186,7 +184,6 @@ namespace PathCamEditor
             finally
             {
                 System.GC.Collect(2);
-                System.GC.WaitForFullGCComplete(500);
             }
         }
     }

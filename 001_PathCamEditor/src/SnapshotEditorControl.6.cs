@@ -1,3 +1,4 @@
+using CommonResource;
 using System.Windows.Forms;
 
 namespace PathCamEditor

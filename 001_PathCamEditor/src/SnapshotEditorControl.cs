@@ -541,7 +541,11 @@ namespace PathCamEditor
         /// Dictionary word buttons are laid out again on resize because how many fit depends on the
         /// panel width.
         /// </summary>
-        private void OnResize(object sender, EventArgs e) => DisplayDictionaryWords();
+        /// Mono may resize the control inside InitializeComponent, before the undo stack exists.
+        private void OnResize(object sender, EventArgs e)
+        {
+            if (UndoStack != null) DisplayDictionaryWords();
+        }
 
         #endregion
 

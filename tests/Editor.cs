@@ -1,0 +1,79 @@
+using System;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+using CommonResource;
+using PathCamEditor;
+using Xunit;
+
+// The editor's windows share one X display: run the tests one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    /// <summary>The example host's way of opening an image: SnapshotEditorControl in studio mode, docked in a shown form.</summary>
+    sealed class Editor : IDisposable
+    {
+        public readonly Form Form = new Form { ClientSize = new Size(1280, 860) };
+        public readonly SnapshotEditorControl Control;
+
+        public Editor(Bitmap bitmap, bool detectChip = false)
+        {
+            var image = new EditedImage(bitmap)
+            {
+                ToolConfig = new ToolConfiguration(),
+                ImageQuality = 90,
+                CurrentLocation = System.IO.Path.GetTempPath(),
+                DetectChip = detectChip
+            };
+            Control = new SnapshotEditorControl(image, true) { Dock = DockStyle.Fill };
+            Form.Controls.Add(Control);
+            Form.Show();
+            Pump();
+        }
+
+        public static Bitmap Picture(int width = 800, int height = 600, Color? disc = null, int diameter = 100)
+        {
+            var bitmap = new Bitmap(width, height);
+            using (var g = Graphics.FromImage(bitmap))
+            {
+                g.Clear(Color.FromArgb(200, 190, 170));
+                if (disc != null)
+                {
+                    g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+                    using (var brush = new SolidBrush(disc.Value))
+                        g.FillEllipse(brush, 300, 200, diameter, diameter);
+                }
+            }
+            return bitmap;
+        }
+
+        public static void Pump()
+        {
+            for (int i = 0; i < 5; i++)
+                Application.DoEvents();
+        }
+
+        /// <summary>A private field of the control, such as a Designer-made child.</summary>
+        public T Get<T>(string name) => (T)typeof(SnapshotEditorControl)
+            .GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Control);
+
+        /// <summary>Raises an event of a child control the way a user does, through its protected On... method.</summary>
+        public static void Raise(object target, string onMethod, EventArgs e)
+        {
+            target.GetType().GetMethod(onMethod, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null)
+                .Invoke(target, new object[] { e });
+            Pump();
+        }
+
+        public void Raise(string child, string onMethod, EventArgs e) => Raise(Get<object>(child), onMethod, e);
+
+        public static MouseEventArgs Left(int clicks = 1) => new MouseEventArgs(MouseButtons.Left, clicks, 5, 5, 0);
+
+        public void Dispose()
+        {
+            Control.Close();
+            Form.Dispose();
+        }
+    }
+}
