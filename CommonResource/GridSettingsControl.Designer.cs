@@ -58,6 +58,8 @@ namespace CommonResource
             // 
             this.lblGridTitle.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblGridTitle.Dock = System.Windows.Forms.DockStyle.Top;
+            this.lblGridTitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblGridTitle.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(15)))), ((int)(((byte)(56)))), ((int)(((byte)(96)))));
             this.lblGridTitle.Location = new System.Drawing.Point(0, 0);
             this.lblGridTitle.Name = "lblGridTitle";
             this.lblGridTitle.Size = new System.Drawing.Size(259, 26);
@@ -68,6 +70,8 @@ namespace CommonResource
             // cbDisplayGrid
             // 
             this.cbDisplayGrid.AutoSize = true;
+            this.cbDisplayGrid.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cbDisplayGrid.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(15)))), ((int)(((byte)(56)))), ((int)(((byte)(96)))));
             this.cbDisplayGrid.Location = new System.Drawing.Point(28, 35);
             this.cbDisplayGrid.Name = "cbDisplayGrid";
             this.cbDisplayGrid.Size = new System.Drawing.Size(110, 21);
@@ -78,6 +82,8 @@ namespace CommonResource
             // 
             // lblGridWidth
             // 
+            this.lblGridWidth.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblGridWidth.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(15)))), ((int)(((byte)(56)))), ((int)(((byte)(96)))));
             this.lblGridWidth.Location = new System.Drawing.Point(8, 67);
             this.lblGridWidth.Name = "lblGridWidth";
             this.lblGridWidth.Size = new System.Drawing.Size(88, 20);
@@ -87,6 +93,7 @@ namespace CommonResource
             // 
             // nudGridWidth
             // 
+            this.nudGridWidth.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.nudGridWidth.Location = new System.Drawing.Point(102, 65);
             this.nudGridWidth.Maximum = new decimal(new int[] {
             10000,
@@ -105,6 +112,8 @@ namespace CommonResource
             // 
             // lblUM1
             // 
+            this.lblUM1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblUM1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(15)))), ((int)(((byte)(56)))), ((int)(((byte)(96)))));
             this.lblUM1.Location = new System.Drawing.Point(188, 67);
             this.lblUM1.Name = "lblUM1";
             this.lblUM1.Size = new System.Drawing.Size(40, 20);
@@ -114,6 +123,8 @@ namespace CommonResource
             // 
             // lblGridX
             // 
+            this.lblGridX.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblGridX.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(15)))), ((int)(((byte)(56)))), ((int)(((byte)(96)))));
             this.lblGridX.Location = new System.Drawing.Point(8, 97);
             this.lblGridX.Name = "lblGridX";
             this.lblGridX.Size = new System.Drawing.Size(88, 20);
@@ -123,6 +134,7 @@ namespace CommonResource
             // 
             // nudGridX
             // 
+            this.nudGridX.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.nudGridX.Location = new System.Drawing.Point(102, 95);
             this.nudGridX.Maximum = new decimal(new int[] {
             10000,
@@ -141,6 +153,8 @@ namespace CommonResource
             // 
             // lblUM2
             // 
+            this.lblUM2.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblUM2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(15)))), ((int)(((byte)(56)))), ((int)(((byte)(96)))));
             this.lblUM2.Location = new System.Drawing.Point(188, 97);
             this.lblUM2.Name = "lblUM2";
             this.lblUM2.Size = new System.Drawing.Size(40, 20);
@@ -150,6 +164,8 @@ namespace CommonResource
             // 
             // lblGridY
             // 
+            this.lblGridY.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblGridY.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(15)))), ((int)(((byte)(56)))), ((int)(((byte)(96)))));
             this.lblGridY.Location = new System.Drawing.Point(8, 127);
             this.lblGridY.Name = "lblGridY";
             this.lblGridY.Size = new System.Drawing.Size(88, 20);
@@ -159,6 +175,7 @@ namespace CommonResource
             // 
             // nudGridY
             // 
+            this.nudGridY.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.nudGridY.Location = new System.Drawing.Point(102, 125);
             this.nudGridY.Maximum = new decimal(new int[] {
             10000,
@@ -177,6 +194,8 @@ namespace CommonResource
             // 
             // lblUM3
             // 
+            this.lblUM3.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblUM3.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(15)))), ((int)(((byte)(56)))), ((int)(((byte)(96)))));
             this.lblUM3.Location = new System.Drawing.Point(188, 127);
             this.lblUM3.Name = "lblUM3";
             this.lblUM3.Size = new System.Drawing.Size(40, 20);
@@ -189,8 +208,6 @@ namespace CommonResource
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.Transparent;
-            this.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(15)))), ((int)(((byte)(56)))), ((int)(((byte)(96)))));
             this.Controls.Add(this.lblUM3);
             this.Controls.Add(this.nudGridY);
             this.Controls.Add(this.lblGridY);

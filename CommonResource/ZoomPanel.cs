@@ -132,7 +132,7 @@ namespace CommonResource
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
-            // Focus brings the wheel and the editing keys here.
+            // Focus brings the editing keys (Delete, Ctrl+C...) here.
             Focus();
             base.OnMouseDown(e);
             ContentMouseDown?.Invoke(this, ToContent(e));
