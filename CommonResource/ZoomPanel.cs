@@ -175,8 +175,10 @@ namespace CommonResource
         public bool PreFilterMessage(ref Message m)
         {
             const int WM_MOUSEWHEEL = 0x020A;
+            if (m.Msg != WM_MOUSEWHEEL || m.HWnd == Handle)
+                return false;
             var p = PointToClient(Cursor.Position);
-            if (m.Msg != WM_MOUSEWHEEL || m.HWnd == Handle || !ClientRectangle.Contains(p) || FindForm()?.ContainsFocus != true)
+            if (!ClientRectangle.Contains(p) || FindForm()?.ContainsFocus != true)
                 return false;
             OnMouseWheel(new MouseEventArgs(MouseButtons.None, 0, p.X, p.Y, (short)((long)m.WParam >> 16)));
             return true;
