@@ -26,6 +26,8 @@ namespace EditorExample
             }
 
             Application.EnableVisualStyles();
+            // Mono draws menu drop-downs with the manager's renderer, not with their menu's: give it the editor's colours.
+            ToolStripManager.Renderer = new ToolStripProfessionalRenderer(new Utils.CustomColorTable());
             WordDictionary.LoadDictionary();
 
             EditedImage image;

@@ -28,11 +28,12 @@ namespace PathCamEditor
                 action(i++, item);
         }
 
-        /// <summary>Menu colours of the editor: light blue highlight with a blue border.</summary>
+        /// <summary>Menu colours of the editor: a dark drop-down for the white item texts, blue highlight and border.</summary>
         public class CustomColorTable : ProfessionalColorTable
         {
-            private static readonly Color Highlight = Color.FromArgb(185, 217, 235);
-            private static readonly Color Border = Color.FromArgb(64, 126, 201);
+            private static readonly Color Highlight = Color.FromArgb(64, 126, 201);
+            private static readonly Color Border = Color.FromArgb(185, 217, 235);
+            private static readonly Color Back = Color.FromArgb(45, 45, 48);
 
             public override Color MenuItemSelected => Highlight;
             public override Color MenuItemSelectedGradientBegin => Highlight;
@@ -41,6 +42,7 @@ namespace PathCamEditor
             public override Color MenuItemPressedGradientEnd => Highlight;
             public override Color MenuItemBorder => Border;
             public override Color MenuBorder => Border;
+            public override Color ToolStripDropDownBackground => Back;
         }
     }
 }
