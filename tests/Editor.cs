@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CommonResource;
@@ -69,6 +70,31 @@ namespace Tests
         public void Raise(string child, string onMethod, EventArgs e) => Raise(Get<object>(child), onMethod, e);
 
         public static MouseEventArgs Left(int clicks = 1) => new MouseEventArgs(MouseButtons.Left, clicks, 5, 5, 0);
+
+        /// <summary>The left button over the image: moves to the first image pixel, presses, moves through the others, releases at the last.</summary>
+        public void Drag(params Point[] points)
+        {
+            var panel = Get<ZoomPanel>("zoomPanel");
+            var origin = (Point)typeof(ZoomPanel).GetProperty("Origin", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
+            void Mouse(string onMethod, Point p, MouseButtons button) => Raise(panel, onMethod, new MouseEventArgs(button, 1,
+                origin.X + (int)Math.Round(p.X * panel.Zoom), origin.Y + (int)Math.Round(p.Y * panel.Zoom), 0));
+            Mouse("OnMouseMove", points[0], MouseButtons.None);
+            Mouse("OnMouseDown", points[0], MouseButtons.Left);
+            foreach (var p in points.Skip(1))
+                Mouse("OnMouseMove", p, MouseButtons.Left);
+            Mouse("OnMouseUp", points.Last(), MouseButtons.Left);
+        }
+
+        /// <summary>Holds the modifier keys (Keys.None releases them) in the X11 keyboard state that Mono's ModifierKeys reads.</summary>
+        public static void Hold(Keys keys)
+        {
+            const BindingFlags any = BindingFlags.Static | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+            var keyboard = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("Keyboard", any).GetValue(null);
+            var state = (byte[])keyboard.GetType().GetField("key_state_table", any).GetValue(keyboard);
+            state[(int)Keys.ShiftKey] = (byte)(keys.HasFlag(Keys.Shift) ? 0x80 : 0);
+            state[(int)Keys.ControlKey] = (byte)(keys.HasFlag(Keys.Control) ? 0x80 : 0);
+            state[(int)Keys.Menu] = (byte)(keys.HasFlag(Keys.Alt) ? 0x80 : 0);
+        }
 
         public void Dispose()
         {
