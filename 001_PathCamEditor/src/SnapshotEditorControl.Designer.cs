@@ -1426,6 +1426,7 @@ namespace PathCamEditor
             this.measuringLGridToolStripMenuItem.Name = "measuringLGridToolStripMenuItem";
             this.measuringLGridToolStripMenuItem.Size = new System.Drawing.Size(233, 22);
             this.measuringLGridToolStripMenuItem.Text = "Show &Grid";
+            this.measuringLGridToolStripMenuItem.Click += new System.EventHandler(this.pb_Grid_Click);
             // 
             // selectButtonToolStripMenuItem
             // 
