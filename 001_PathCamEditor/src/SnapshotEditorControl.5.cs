@@ -187,7 +187,7 @@ namespace PathCamEditor
                     if (hasCropt == true)
                     {
                         InitDrawingTool(DrawShapeType.Select, true);
-                        zoomPanel.Reset(new Size(Image.Snapshot.Width, Image.Snapshot.Height));
+                        ResetZoom();
                     }
                 }
             }
@@ -502,9 +502,9 @@ namespace PathCamEditor
                 }
                 if (selection.Shape_Type == DrawShapeType.SelectPath)
                 {
-                    // Path points are used as given, in image coordinates. They are not shifted by
-                    // the crop origin.
-                    var points = selection.PathPoints.Select(p => new PointF((float)p.EndX, (float)p.EndY)).ToArray();
+                    // Path points are relative to the selection's X and Y. They are shifted into the
+                    // cut-out, whose origin differs when the selection reaches past the image.
+                    var points = selection.PathPoints.Select(p => new PointF((float)p.EndX + selection.X - cropRectangle.X, (float)p.EndY + selection.Y - cropRectangle.Y)).ToArray();
                     // A closed area needs at least three points. Callers must handle null.
                     if (points.Length < 3)
                         return null;
