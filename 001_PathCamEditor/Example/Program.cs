@@ -26,6 +26,8 @@ namespace EditorExample
             }
 
             Application.EnableVisualStyles();
+            // Mono draws menu drop-downs with the global renderer, not their menu strip's.
+            ToolStripManager.Renderer = new ToolStripProfessionalRenderer(new PathCamEditor.Utils.CustomColorTable());
             WordDictionary.LoadDictionary();
 
             EditedImage image;

@@ -28,11 +28,17 @@ namespace PathCamEditor
                 action(i++, item);
         }
 
-        /// <summary>Menu colours of the editor: light blue highlight with a blue border.</summary>
+        /// <summary>Menu colours of the editor: dark drop-downs (their items have white text), light blue highlight with a blue border.</summary>
         public class CustomColorTable : ProfessionalColorTable
         {
             private static readonly Color Highlight = Color.FromArgb(185, 217, 235);
             private static readonly Color Border = Color.FromArgb(64, 126, 201);
+            private static readonly Color DropDown = Color.FromArgb(64, 64, 64);
+
+            public override Color ToolStripDropDownBackground => DropDown;
+            public override Color ImageMarginGradientBegin => DropDown;
+            public override Color ImageMarginGradientMiddle => DropDown;
+            public override Color ImageMarginGradientEnd => DropDown;
 
             public override Color MenuItemSelected => Highlight;
             public override Color MenuItemSelectedGradientBegin => Highlight;
