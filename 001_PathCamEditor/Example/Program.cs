@@ -42,7 +42,7 @@ namespace EditorExample
                 };
             }
 
-            var form = new Form { Text = Path.GetFileName(file), ClientSize = new Size(1280, 860) };
+            var form = new Form { Text = Path.GetFileName(file), ClientSize = new Size(1600, 900) };
             var editor = new SnapshotEditorControl(image, true) { Dock = DockStyle.Fill };
             editor.Closed += keep =>
             {
