@@ -131,7 +131,7 @@ namespace Tests
                 var settings = editor.Control.GridSettingsControl;
                 Func<int> pixel = () => { using (var image = editor.Control.GetCurrentImage()) return image.GetPixel(0, 300).ToArgb(); };
                 var background = pixel();
-                editor.Raise("pb_Grid", "OnClick", EventArgs.Empty);
+                editor.Raise("measuringLGridToolStripMenuItem", "OnClick", EventArgs.Empty);
                 Assert.True(settings.cbDisplayGrid.Checked);
                 ((NumericUpDown)typeof(GridSettingsControl).GetField("nudGridWidth", Private).GetValue(settings)).Value = 5;
                 editor.Raise("rbCm", "OnClick", EventArgs.Empty);
