@@ -221,12 +221,8 @@ namespace CommonResource
                 // text and freehand shapes only move
                 if (!handles || IsFreehand(shape.Shape_Type) || shape.Shape_Type == DrawShapeType.Text)
                     return;
-                var points = IsLine(shape.Shape_Type) ? shape.LineEnds
-                    : shape.Shape_Type is DrawShapeType.Ellipse or DrawShapeType.Triangle ? new[] { r.Location, new PointF(r.Right, r.Bottom) }
-                    : (from x in new[] { r.Left, r.Left + r.Width / 2, r.Right }
-                       from y in new[] { r.Top, r.Top + r.Height / 2, r.Bottom }
-                       where x != r.Left + r.Width / 2 || y != r.Top + r.Height / 2
-                       select new PointF(x, y)).ToArray();
+                var points = shape.Shape_Type is DrawShapeType.Ellipse or DrawShapeType.Triangle ? new[] { r.Location, new PointF(r.Right, r.Bottom) }
+                    : shape.Handles;
                 var size = 8 * scale;
                 foreach (var point in points)
                 {

@@ -132,7 +132,8 @@ namespace CommonResource
                 var angle = Math.Atan2(dy, dx);
                 var radius = a * b / Math.Sqrt(Math.Pow(b * Math.Cos(angle), 2) + Math.Pow(a * Math.Sin(angle), 2));
                 var d = Math.Sqrt(dx * dx + dy * dy);
-                return solid && d <= radius ? 0 : Math.Abs(d - radius);
+                // the handles on the bounds' corners too
+                return Math.Min(solid && d <= radius ? 0 : Math.Abs(d - radius), Handles.Min(h => Distance(pt, h, h)));
             }
             double ox = Math.Max(0, Math.Max(r.Left - pt.X, pt.X - r.Right)), oy = Math.Max(0, Math.Max(r.Top - pt.Y, pt.Y - r.Bottom));
             if (ox > 0 || oy > 0)
@@ -148,15 +149,22 @@ namespace CommonResource
 
         public bool MouseBottom(Point pt, double sensitivity) => OnEdge(pt, sensitivity, Top + Math.Abs(Height), false);
 
-        // Near the vertical (or horizontal) edge at pos; a line only near an end lying on that edge.
-        private bool OnEdge(Point pt, double sensitivity, int pos, bool vertical)
+        // Near a handle lying on the vertical (or horizontal) edge at pos: the outline between handles moves the shape.
+        private bool OnEdge(Point pt, double sensitivity, int pos, bool vertical) =>
+            Handles.Any(h => (vertical ? h.X : h.Y) == pos && Distance(pt, h, h) <= sensitivity);
+
+        // A line's ends, else the corners and edge middles of the bounds.
+        private PointF[] Handles
         {
-            if (IsLine(Shape_Type))
-                return LineEnds.Any(e => (vertical ? e.X : e.Y) == pos && Distance(pt, e, e) <= sensitivity);
-            var r = Bounds;
-            return vertical
-                ? Math.Abs(pt.X - pos) <= sensitivity && pt.Y >= r.Top - sensitivity && pt.Y <= r.Bottom + sensitivity
-                : Math.Abs(pt.Y - pos) <= sensitivity && pt.X >= r.Left - sensitivity && pt.X <= r.Right + sensitivity;
+            get
+            {
+                var r = Bounds;
+                return IsLine(Shape_Type) ? LineEnds
+                    : (from x in new[] { r.Left, r.Left + r.Width / 2, r.Right }
+                       from y in new[] { r.Top, r.Top + r.Height / 2, r.Bottom }
+                       where x != r.Left + r.Width / 2 || y != r.Top + r.Height / 2
+                       select new PointF(x, y)).ToArray();
+            }
         }
 
         public void StartDrag(Point pt)

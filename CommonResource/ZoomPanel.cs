@@ -135,7 +135,9 @@ namespace CommonResource
             // Focus brings the editing keys (Delete, Ctrl+C...) here.
             Focus();
             base.OnMouseDown(e);
-            ContentMouseDown?.Invoke(this, ToContent(e));
+            // only the left button presses on the content: the right one opens the owner's menu on release
+            if (e.Button == MouseButtons.Left)
+                ContentMouseDown?.Invoke(this, ToContent(e));
         }
 
         protected override void OnMouseMove(MouseEventArgs e)

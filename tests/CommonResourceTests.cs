@@ -89,7 +89,7 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData(DrawShapeType.Rectangle, 11, 30, true)]
+        [InlineData(DrawShapeType.Rectangle, 11, 34, true)]
         [InlineData(DrawShapeType.Rectangle, 60, 35, false)]
         [InlineData(DrawShapeType.Rectangle, 300, 300, false)]
         [InlineData(DrawShapeType.Ellipse, 60, 9, true)]

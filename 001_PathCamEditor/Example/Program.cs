@@ -26,6 +26,7 @@ namespace EditorExample
             }
 
             Application.EnableVisualStyles();
+            ToolStripManager.Renderer = new ToolStripProfessionalRenderer(new PathCamEditor.Utils.CustomColorTable());
             WordDictionary.LoadDictionary();
 
             EditedImage image;

@@ -28,13 +28,15 @@ namespace PathCamEditor
                 action(i++, item);
         }
 
-        /// <summary>Menu colours of the editor: light blue highlight with a blue border.</summary>
+        /// <summary>Menu colours of the editor: light blue highlight with a blue border on the bar; dark drop-downs, for their white items, with a blue highlight.</summary>
         public class CustomColorTable : ProfessionalColorTable
         {
             private static readonly Color Highlight = Color.FromArgb(185, 217, 235);
             private static readonly Color Border = Color.FromArgb(64, 126, 201);
+            private static readonly Color Dark = Color.FromArgb(64, 64, 64);
 
-            public override Color MenuItemSelected => Highlight;
+            public override Color MenuItemSelected => Border;
+            public override Color ToolStripDropDownBackground => Dark;
             public override Color MenuItemSelectedGradientBegin => Highlight;
             public override Color MenuItemSelectedGradientEnd => Highlight;
             public override Color MenuItemPressedGradientBegin => Highlight;
