@@ -376,7 +376,8 @@ namespace PathCamEditor
         {
             if (SelectedShape?.Shape_Type == DrawShapeType.Image_Selection)
             {
-                SelectedShape.Image = SelectImage();
+                SelectedShape.Image = SelectImage() ?? SelectedShape.Image;
+                CreateUndoPoint();
                 RedrawInternal();
             }
         }

@@ -116,9 +116,13 @@ namespace PathCamEditor
                     {
                         shape.isSelected = true;
                         Shapes.Add(shape);
+                        SelectedShape = shape;
                     }
                     SetToolsPanel(SelectedShape?.Shape_Type ?? DrawShapeType.Select);
+                    _allowChanges = false;
                     DisplayShapeSelectedInfo();
+                    _allowChanges = true;
+                    CreateUndoPoint();
                     RedrawInternal();
                 }
             }
@@ -428,12 +432,12 @@ namespace PathCamEditor
         private void textText_Leave(object sender, EventArgs e) => CreateUndoPoint();
 
         /// <summary>
-        /// An undo point is made only when the typed value parses and differs from the shape's
-        /// current value, so moving focus away without changing anything leaves no extra undo step.
+        /// An undo point is made only when the typed value parses; moving focus away without
+        /// changing anything leaves no extra undo step, as the stack stores no unchanged point.
         /// </summary>
         private void txtY_Leave(object sender, EventArgs e)
         {
-            if (SelectedShape != null && int.TryParse(txtY.Text, out int value) && SelectedShape.Y != value)
+            if (SelectedShape != null && int.TryParse(txtY.Text, out int value))
             {
                 CreateUndoPoint();
             }
@@ -441,7 +445,7 @@ namespace PathCamEditor
 
         private void txtWidth_Leave(object sender, EventArgs e)
         {
-            if (SelectedShape != null && int.TryParse(txtWidth.Text, out int value) && SelectedShape.Width != value)
+            if (SelectedShape != null && int.TryParse(txtWidth.Text, out int value))
             {
                 CreateUndoPoint();
             }
@@ -449,7 +453,7 @@ namespace PathCamEditor
 
         private void txtHeight_Leave(object sender, EventArgs e)
         {
-            if (SelectedShape != null && int.TryParse(txtHeight.Text, out int value) && SelectedShape.Height != value)
+            if (SelectedShape != null && int.TryParse(txtHeight.Text, out int value))
             {
                 CreateUndoPoint();
             }
@@ -457,7 +461,7 @@ namespace PathCamEditor
 
         private void txtX_Leave(object sender, EventArgs e)
         {
-            if (SelectedShape != null && int.TryParse(txtX.Text, out int value) && SelectedShape.X != value)
+            if (SelectedShape != null && int.TryParse(txtX.Text, out int value))
             {
                 CreateUndoPoint();
             }

@@ -36,6 +36,7 @@ namespace PathCamEditor
                 SelectedShape.LabelPos = labelPos;
                 // Applies the position to every selected shape, not only the primary one.
                 Shapes.Where(shape => shape.isSelected).ForEach(s => s.LabelPos = labelPos);
+                CreateUndoPoint();
                 RedrawInternal();
             }
         }
