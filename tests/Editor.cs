@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CommonResource;
@@ -69,6 +70,48 @@ namespace Tests
         public void Raise(string child, string onMethod, EventArgs e) => Raise(Get<object>(child), onMethod, e);
 
         public static MouseEventArgs Left(int clicks = 1) => new MouseEventArgs(MouseButtons.Left, clicks, 5, 5, 0);
+
+        /// <summary>A mouse event of the zoom panel over image pixel (x, y).</summary>
+        public void Mouse(string onMethod, int x, int y, MouseButtons button = MouseButtons.Left)
+        {
+            var panel = Get<ZoomPanel>("zoomPanel");
+            var origin = (Point)typeof(ZoomPanel).GetProperty("Origin", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
+            Raise(panel, onMethod, new MouseEventArgs(button, 1, origin.X + (int)Math.Round(x * panel.Zoom), origin.Y + (int)Math.Round(y * panel.Zoom), 0));
+        }
+
+        /// <summary>The pointer moved onto (x1, y1), pressed, moved to (x2, y2) and released.</summary>
+        public void Drag(int x1, int y1, int x2, int y2)
+        {
+            Mouse("OnMouseMove", x1, y1);
+            Mouse("OnMouseDown", x1, y1);
+            Mouse("OnMouseMove", x2, y2);
+            Mouse("OnMouseUp", x2, y2);
+        }
+
+        /// <summary>A key (with its modifiers) as the control's key handling gets it.</summary>
+        public void Key(Keys keys) => typeof(SnapshotEditorControl).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic)
+            .Invoke(Control, new object[] { new Message(), keys });
+
+        /// <summary>Answers the next modal window from a timer, started before the action that opens it; a window the answer does not fit is closed.</summary>
+        public static void Answer(Action<Form> answer)
+        {
+            var timer = new Timer { Interval = 100, Enabled = true };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (form == null)
+                    return;
+                try
+                {
+                    answer(form);
+                    timer.Dispose();
+                }
+                catch
+                {
+                    form.Close();
+                }
+            };
+        }
 
         public void Dispose()
         {
