@@ -174,7 +174,7 @@ namespace Tests
                 editor.Key(Keys.Delete);
                 Assert.Equal(2, shapes.Count);
 
-                // each step restores copies: the ellipse is read again
+                // a step restores copies of the shapes: the ellipse is read from the list again
                 editor.Key(Keys.Control | Keys.Z);
                 Assert.Equal(3, shapes.Count);
                 editor.Raise("undoToolStripMenuItem", "OnClick", EventArgs.Empty);

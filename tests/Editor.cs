@@ -92,15 +92,23 @@ namespace Tests
         public void Key(Keys keys) => typeof(SnapshotEditorControl).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic)
             .Invoke(Control, new object[] { new Message(), keys });
 
-        /// <summary>Answers the next modal window from a timer, started before the action that opens it; a window the answer does not fit is closed.</summary>
+        /// <summary>
+        /// Answers the next modal window (within 10 s) from a timer, started before the action that opens
+        /// it; a window the answer does not fit is closed.
+        /// </summary>
         public static void Answer(Action<Form> answer)
         {
             var timer = new Timer { Interval = 100, Enabled = true };
+            var end = DateTime.Now.AddSeconds(10);
             timer.Tick += (s, e) =>
             {
                 var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
                 if (form == null)
+                {
+                    if (DateTime.Now > end)
+                        timer.Dispose();
                     return;
+                }
                 try
                 {
                     answer(form);
