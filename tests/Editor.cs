@@ -71,19 +71,25 @@ namespace Tests
 
         public static MouseEventArgs Left(int clicks = 1) => new MouseEventArgs(MouseButtons.Left, clicks, 5, 5, 0);
 
-        /// <summary>The left button over the image: moves to the first image pixel, presses, moves through the others, releases at the last.</summary>
-        public void Drag(params Point[] points)
+        /// <summary>A mouse event of the zoom panel over image pixel (x, y).</summary>
+        public void Mouse(string onMethod, int x, int y, MouseButtons button = MouseButtons.Left)
         {
             var panel = Get<ZoomPanel>("zoomPanel");
             var origin = (Point)typeof(ZoomPanel).GetProperty("Origin", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
-            void Mouse(string onMethod, Point p, MouseButtons button) => Raise(panel, onMethod, new MouseEventArgs(button, 1,
-                origin.X + (int)Math.Round(p.X * panel.Zoom), origin.Y + (int)Math.Round(p.Y * panel.Zoom), 0));
-            Mouse("OnMouseMove", points[0], MouseButtons.None);
-            Mouse("OnMouseDown", points[0], MouseButtons.Left);
-            foreach (var p in points.Skip(1))
-                Mouse("OnMouseMove", p, MouseButtons.Left);
-            Mouse("OnMouseUp", points.Last(), MouseButtons.Left);
+            Raise(panel, onMethod, new MouseEventArgs(button, 1, origin.X + (int)Math.Round(x * panel.Zoom), origin.Y + (int)Math.Round(y * panel.Zoom), 0));
         }
+
+        /// <summary>The left button over the image: moves to the first image pixel, presses, moves through the others, releases at the last.</summary>
+        public void Drag(params Point[] points)
+        {
+            Mouse("OnMouseMove", points[0].X, points[0].Y, MouseButtons.None);
+            Mouse("OnMouseDown", points[0].X, points[0].Y);
+            foreach (var p in points.Skip(1))
+                Mouse("OnMouseMove", p.X, p.Y);
+            Mouse("OnMouseUp", points.Last().X, points.Last().Y);
+        }
+
+        public void Drag(int x1, int y1, int x2, int y2) => Drag(new Point(x1, y1), new Point(x2, y2));
 
         /// <summary>Holds the modifier keys (Keys.None releases them) in the X11 keyboard state that Mono's ModifierKeys reads.</summary>
         public static void Hold(Keys keys)
@@ -94,6 +100,39 @@ namespace Tests
             state[(int)Keys.ShiftKey] = (byte)(keys.HasFlag(Keys.Shift) ? 0x80 : 0);
             state[(int)Keys.ControlKey] = (byte)(keys.HasFlag(Keys.Control) ? 0x80 : 0);
             state[(int)Keys.Menu] = (byte)(keys.HasFlag(Keys.Alt) ? 0x80 : 0);
+        }
+
+        /// <summary>A key (with its modifiers) as the control's key handling gets it.</summary>
+        public void Key(Keys keys) => typeof(SnapshotEditorControl).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic)
+            .Invoke(Control, new object[] { new Message(), keys });
+
+        /// <summary>
+        /// Answers the next modal window (within 10 s) from a timer, started before the action that opens
+        /// it; a window the answer does not fit is closed.
+        /// </summary>
+        public static void Answer(Action<Form> answer)
+        {
+            var timer = new Timer { Interval = 100, Enabled = true };
+            var end = DateTime.Now.AddSeconds(10);
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (form == null)
+                {
+                    if (DateTime.Now > end)
+                        timer.Dispose();
+                    return;
+                }
+                try
+                {
+                    answer(form);
+                    timer.Dispose();
+                }
+                catch
+                {
+                    form.Close();
+                }
+            };
         }
 
         public void Dispose()
