@@ -9,7 +9,7 @@ namespace CommonResource
     /// it does not. The owner paints the content in ContentPaint; the Content mouse events give
     /// the pointer in content pixels.
     /// </summary>
-    public class ZoomPanel : Control, IMessageFilter
+    public class ZoomPanel : Control
     {
         private const float MinZoom = 0.01f, MaxZoom = 50f;
         private readonly HScrollBar _hScroll = new HScrollBar { Visible = false, SmallChange = 20 };
@@ -32,6 +32,7 @@ namespace CommonResource
             _vScroll.ValueChanged += (s, e) => Invalidate();
             Controls.Add(_hScroll);
             Controls.Add(_vScroll);
+            WheelRedirect.Attach(this, OnMouseWheel);
         }
 
         public float Zoom { get; private set; } = 1f;
@@ -156,34 +157,6 @@ namespace CommonResource
         {
             base.OnMouseWheel(e);
             ContentMouseWheel?.Invoke(this, ToContent(e));
-        }
-
-        protected override void OnHandleCreated(EventArgs e)
-        {
-            base.OnHandleCreated(e);
-            Application.AddMessageFilter(this);
-        }
-
-        protected override void OnHandleDestroyed(EventArgs e)
-        {
-            Application.RemoveMessageFilter(this);
-            base.OnHandleDestroyed(e);
-        }
-
-        /// <summary>
-        /// The wheel goes to the focused control; while the pointer is over this panel (and its
-        /// window has the focus) it comes here instead.
-        /// </summary>
-        public bool PreFilterMessage(ref Message m)
-        {
-            const int WM_MOUSEWHEEL = 0x020A;
-            if (m.Msg != WM_MOUSEWHEEL || m.HWnd == Handle)
-                return false;
-            var p = PointToClient(Cursor.Position);
-            if (!ClientRectangle.Contains(p) || FindForm()?.ContainsFocus != true)
-                return false;
-            OnMouseWheel(new MouseEventArgs(MouseButtons.None, 0, p.X, p.Y, (short)((long)m.WParam >> 16)));
-            return true;
         }
     }
 }
