@@ -34,8 +34,7 @@ namespace Tests
             using (var editor = new Editor(Editor.Picture()))
             {
                 editor.Get<OpenFileDialog>("openFileDialog1").InitialDirectory = Folder;
-                Editor.Answer(Open(40, 20));
-                editor.Raise("bp_Image", "OnClick", EventArgs.Empty);
+                Editor.Answer(() => editor.Raise("bp_Image", "OnClick", EventArgs.Empty), Open(40, 20));
                 editor.Drag(100, 100, 300, 400);
                 var shape = Assert.Single(editor.Control.Shapes);
                 Assert.Equal((DrawShapeType.Image_Selection, 100, 100, 200, 100), (shape.Shape_Type, shape.X, shape.Y, shape.Width, shape.Height));
@@ -45,11 +44,9 @@ namespace Tests
                 editor.Drag(400, 175, 340, 175);
                 Assert.Equal((240, 120), (shape.Width, shape.Height));
 
-                Editor.Answer(Open(10, 30));
-                editor.Raise("mnuChangeImage", "OnClick", EventArgs.Empty);
+                Editor.Answer(() => editor.Raise("mnuChangeImage", "OnClick", EventArgs.Empty), Open(10, 30));
                 Assert.Equal(new Size(10, 30), shape.Image.Size);
-                Editor.Answer(form => ((Button)form.CancelButton).PerformClick());
-                editor.Raise("btn_ChangeImage", "OnClick", EventArgs.Empty);
+                Editor.Answer(() => editor.Raise("btn_ChangeImage", "OnClick", EventArgs.Empty), form => ((Button)form.CancelButton).PerformClick());
                 Assert.Equal(new Size(10, 30), shape.Image.Size);
             }
         }
@@ -75,9 +72,7 @@ namespace Tests
                 editor.Drag(400, 100, 350, 50);
                 Assert.Equal((350, 50, 250, 250), (ring.X, ring.Y, ring.Width, ring.Height));
 
-                editor.Mouse("OnMouseMove", 210, 120);
-                editor.Mouse("OnMouseDown", 210, 120);
-                editor.Mouse("OnMouseUp", 210, 120);
+                editor.Drag(new Point(210, 120));
                 editor.Get<TextBox>("txtX").Text = "50";
                 editor.Get<ComboBox>("cmbPenWidth").SelectedItem = 10f;
                 editor.Get<CheckBox>("cbFill").Checked = true;
@@ -86,12 +81,11 @@ namespace Tests
                 var palette = (Bitmap)editor.Get<PictureBox>("pbSelectColorSmall").BackgroundImage;
                 Assert.Equal((50, 10f, true, 40, palette.GetPixel(100, 40)), (box.X, box.Pen_Width, box.isFilled, box.Transparency, box.Pen_Color));
 
-                Editor.Answer(form =>
+                Editor.Answer(() => editor.Raise("btnMoreColors", "OnClick", EventArgs.Empty), form =>
                 {
                     ((FormColors)form).ColorSelected = Color.Teal;
                     form.DialogResult = DialogResult.OK;
                 });
-                editor.Raise("btnMoreColors", "OnClick", EventArgs.Empty);
                 Assert.Equal(Color.Teal, box.Pen_Color);
 
                 editor.Key(Keys.Control | Keys.A);

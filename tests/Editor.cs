@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -56,8 +57,11 @@ namespace Tests
         }
 
         /// <summary>A private field of the control, such as a Designer-made child.</summary>
-        public T Get<T>(string name) => (T)typeof(SnapshotEditorControl)
-            .GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Control);
+        public T Get<T>(string name) => Field<T>(Control, name);
+
+        /// <summary>A private field of any object, such as a child of a dialog.</summary>
+        public static T Field<T>(object owner, string name) =>
+            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
 
         /// <summary>Raises an event of a child control the way a user does, through its protected On... method.</summary>
         public static void Raise(object target, string onMethod, EventArgs e)
@@ -107,32 +111,52 @@ namespace Tests
             .Invoke(Control, new object[] { new Message(), keys });
 
         /// <summary>
-        /// Answers the next modal window (within 10 s) from a timer, started before the action that opens
-        /// it; a window the answer does not fit is closed.
+        /// Runs the action; each modal window it opens gets the next answer, run inside the window's modal
+        /// loop from a timer. A window with no answer left, whose answer fails, or still open 10 s after its
+        /// answer is cancelled, so the test stays bounded; a failed answer is thrown after the action.
         /// </summary>
-        public static void Answer(Action<Form> answer)
+        public static void Answer(Action action, params Action<Form>[] answers)
         {
-            var timer = new Timer { Interval = 100, Enabled = true };
-            var end = DateTime.Now.AddSeconds(10);
-            timer.Tick += (s, e) =>
+            var queue = new Queue<Action<Form>>(answers);
+            Exception failed = null;
+            Form answered = null;
+            var end = DateTime.Now;
+            var busy = false;
+            using (var timer = new Timer { Interval = 100, Enabled = true })
             {
-                var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
-                if (form == null)
+                timer.Tick += (s, e) =>
                 {
-                    if (DateTime.Now > end)
-                        timer.Dispose();
-                    return;
-                }
-                try
-                {
-                    answer(form);
-                    timer.Dispose();
-                }
-                catch
-                {
-                    form.Close();
-                }
-            };
+                    var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                    if (form == null)
+                        answered = null;
+                    if (busy || form == null || (form == answered && DateTime.Now < end))
+                        return;
+                    var late = form == answered;
+                    answered = form;
+                    end = DateTime.Now.AddSeconds(10);
+                    busy = true;
+                    form.BeginInvoke(new Action(() =>
+                    {
+                        busy = false;
+                        try
+                        {
+                            if (late || queue.Count == 0)
+                                form.DialogResult = DialogResult.Cancel;
+                            else
+                                queue.Dequeue()(form);
+                        }
+                        catch (Exception x)
+                        {
+                            failed = failed ?? x;
+                            form.DialogResult = DialogResult.Cancel;
+                        }
+                    }));
+                };
+                action();
+            }
+            if (failed != null)
+                throw failed;
+            Assert.Empty(queue);
         }
 
         public void Dispose()

@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using CommonResource;
-using PathCamEditor;
 using Xunit;
 
 namespace Tests
@@ -15,45 +13,16 @@ namespace Tests
     // E11-E13: scale chip, measuring tools and measuring grid, driven as the example host wires them.
     public class MeasuringTests
     {
-        const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
-
         static void Wait(Func<bool> done)
         {
             for (var end = DateTime.Now.AddSeconds(20); !done() && DateTime.Now < end; System.Threading.Thread.Sleep(10))
                 Application.DoEvents();
         }
 
-        // A left mouse event on the zoom panel at image pixel (x, y).
-        static void Mouse(Editor editor, string on, int x, int y)
-        {
-            var panel = editor.Get<ZoomPanel>("zoomPanel");
-            var o = (Point)typeof(ZoomPanel).GetProperty("Origin", Private).GetValue(panel);
-            Editor.Raise(panel, on, new MouseEventArgs(MouseButtons.Left, 1, o.X + (int)Math.Round(x * panel.Zoom), o.Y + (int)Math.Round(y * panel.Zoom), 0));
-        }
-
-        static void Draw(Editor editor, string tool, params (int X, int Y)[] points)
+        static void Draw(Editor editor, string tool, params Point[] points)
         {
             editor.Raise(tool, "OnClick", EventArgs.Empty);
-            Mouse(editor, "OnMouseDown", points[0].X, points[0].Y);
-            foreach (var p in points.Skip(1))
-                Mouse(editor, "OnMouseMove", p.X, p.Y);
-            Mouse(editor, "OnMouseUp", points.Last().X, points.Last().Y);
-        }
-
-        // Answers the next modal dialog of type T from a timer; closes it if the answer left it open.
-        static Timer Answer<T>(Action<T> answer) where T : Form
-        {
-            var timer = new Timer { Interval = 100, Enabled = true };
-            var ticks = 0;
-            timer.Tick += (s, e) =>
-            {
-                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal);
-                if (form != null && ticks++ == 0)
-                    answer(form);
-                else if (form != null && ticks > 50)
-                    form.Close();
-            };
-            return timer;
+            editor.Drag(points);
         }
 
         static Editor Detected(Color disc)
@@ -75,20 +44,22 @@ namespace Tests
             }
             var green = Color.FromArgb(0, 160, 0);
             var shown = false;
-            using (Answer<FormScalingChipMissing>(f => { shown = true; f.DialogResult = DialogResult.OK; }))
-            using (var editor = Detected(green))
+            Editor.Answer(() =>
             {
-                Assert.True(shown);
-                Assert.Equal(-1, editor.Control.Image.PixelsPerMeter);
-                Assert.False(editor.Get<PictureBox>("bp_MeasureLine").Enabled);
+                using (var editor = Detected(green))
+                {
+                    Assert.True(shown);
+                    Assert.Equal(-1, editor.Control.Image.PixelsPerMeter);
+                    Assert.False(editor.Get<PictureBox>("bp_MeasureLine").Enabled);
 
-                editor.Raise("bp_SelectChip", "OnClick", EventArgs.Empty);
-                Mouse(editor, "OnMouseDown", 350, 250);
-                Wait(() => editor.Control.Image.PixelsPerMeter > 0);
-                Assert.Equal(green.ToArgb(), editor.Control.ToolConfig.ChipColor.ToArgb());
-                Assert.InRange(editor.Control.Image.PixelsPerMeter, 4900, 5100);
-                Assert.True(editor.Get<PictureBox>("bp_MeasureLine").Enabled);
-            }
+                    editor.Raise("bp_SelectChip", "OnClick", EventArgs.Empty);
+                    editor.Mouse("OnMouseDown", 350, 250);
+                    Wait(() => editor.Control.Image.PixelsPerMeter > 0);
+                    Assert.Equal(green.ToArgb(), editor.Control.ToolConfig.ChipColor.ToArgb());
+                    Assert.InRange(editor.Control.Image.PixelsPerMeter, 4900, 5100);
+                    Assert.True(editor.Get<PictureBox>("bp_MeasureLine").Enabled);
+                }
+            }, f => { shown = true; f.DialogResult = DialogResult.OK; });
         }
 
         [Fact]
@@ -100,11 +71,11 @@ namespace Tests
                 editor.Raise("btn_text_NW", "OnClick", EventArgs.Empty);
                 editor.Raise("cbDrawBox", "OnClick", EventArgs.Empty);
                 editor.Get<ComboBox>("cbFont_Size").SelectedItem = 20F;
-                Draw(editor, "bp_MeasureLine", (100, 100), (300, 100));
-                Draw(editor, "bp_PathMeasure", (100, 150), (200, 150), (200, 200));
-                Draw(editor, "bp_MeasureSquare", (100, 300), (200, 400));
-                Draw(editor, "bp_MeasureCircle", (400, 300), (500, 400));
-                Draw(editor, "bp_MeasurePen", (450, 50), (550, 50), (550, 150), (450, 150));
+                Draw(editor, "bp_MeasureLine", new Point(100, 100), new Point(300, 100));
+                Draw(editor, "bp_PathMeasure", new Point(100, 150), new Point(200, 150), new Point(200, 200));
+                Draw(editor, "bp_MeasureSquare", new Point(100, 300), new Point(200, 400));
+                Draw(editor, "bp_MeasureCircle", new Point(400, 300), new Point(500, 400));
+                Draw(editor, "bp_MeasurePen", new Point(450, 50), new Point(550, 50), new Point(550, 150), new Point(450, 150));
 
                 var shapes = editor.Control.Shapes;
                 Assert.Equal(new[] { DrawShapeType.MeasuringLine, DrawShapeType.PathMeasure, DrawShapeType.MeasuringSquare, DrawShapeType.MeasuringCircle, DrawShapeType.MeasuringFreeHand },
@@ -115,9 +86,7 @@ namespace Tests
                     Assert.Equal(Color.Red.ToArgb(), image.GetPixel(99, 90).ToArgb());
 
                 // a click selects the line; the unit buttons change it alone
-                Mouse(editor, "OnMouseMove", 200, 100);
-                Mouse(editor, "OnMouseDown", 200, 100);
-                Mouse(editor, "OnMouseUp", 200, 100);
+                editor.Drag(new Point(200, 100));
                 editor.Raise("rbMicrons", "OnClick", EventArgs.Empty);
                 Assert.Equal(new[] { "µm", "cm", "cm", "cm", "cm" }, shapes.Select(s => s.UnitOfMeas).ToArray());
             }
@@ -133,7 +102,7 @@ namespace Tests
                 var background = pixel();
                 editor.Raise("measuringLGridToolStripMenuItem", "OnClick", EventArgs.Empty);
                 Assert.True(settings.cbDisplayGrid.Checked);
-                ((NumericUpDown)typeof(GridSettingsControl).GetField("nudGridWidth", Private).GetValue(settings)).Value = 5;
+                Editor.Field<NumericUpDown>(settings, "nudGridWidth").Value = 5;
                 editor.Raise("rbCm", "OnClick", EventArgs.Empty);
                 Assert.Equal(("cm", 5, "cm"), (settings.lblUM1.Text, editor.Control.MeasuringGrid.GridWidth, editor.Control.MeasuringGrid.UnitOfMeas));
                 Assert.NotEqual(background, pixel());
@@ -149,8 +118,7 @@ namespace Tests
                     var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
                     editor.Control.Image.CurrentLocation = folder;
                     editor.Get<SaveFileDialog>("saveFileDialog").FileName = Path.Combine(folder, "a.png");
-                    using (Answer<Form>(f => ((Button)f.AcceptButton).PerformClick()))
-                        editor.Raise("mnuSaveAs", "OnClick", EventArgs.Empty);
+                    Editor.Answer(() => editor.Raise("mnuSaveAs", "OnClick", EventArgs.Empty), f => ((Button)f.AcceptButton).PerformClick());
                     using (var reader = new StreamReader(Path.Combine(folder, "a_annotations.xml")))
                         saved.Add((List<DrawShape>)new XmlSerializer(typeof(List<DrawShape>)).Deserialize(reader));
                     Directory.Delete(folder, true);

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CommonResource;
 using PathCamEditor;
@@ -24,53 +23,8 @@ namespace Tests
             var editor = new Editor(picture);
             editor.Get<CheckBox>("cbFill").Checked = true;
             editor.Raise("bp_Square", "OnClick", EventArgs.Empty);
-            Drag(editor, new Point(150, 100), new Point(200, 150));
+            editor.Drag(150, 100, 200, 150);
             return editor;
-        }
-
-        /// <summary>Presses the mouse at the first point, moves through the others and releases at the last (image pixels, at zoom 1).</summary>
-        private static void Drag(Editor editor, params Point[] points)
-        {
-            var panel = editor.Get<ZoomPanel>("zoomPanel");
-            panel.SetZoom(1f, false);
-            Editor.Pump();
-            var origin = new Size((panel.ClientSize.Width - panel.ContentSize.Width) / 2, (panel.ClientSize.Height - panel.ContentSize.Height) / 2);
-            MouseEventArgs At(Point p) => new MouseEventArgs(MouseButtons.Left, 1, p.X + origin.Width, p.Y + origin.Height, 0);
-            Editor.Raise(panel, "OnMouseDown", At(points[0]));
-            foreach (var p in points.Skip(1))
-                Editor.Raise(panel, "OnMouseMove", At(p));
-            Editor.Raise(panel, "OnMouseUp", At(points.Last()));
-        }
-
-        /// <summary>
-        /// Runs the action; each modal dialog it opens gets the next answer, from a timer inside the
-        /// modal loop. A dialog with no answer left is cancelled, so the test stays bounded.
-        /// </summary>
-        private static void Answering(Action action, params Action<Form>[] answers)
-        {
-            var queue = new Queue<Action<Form>>(answers);
-            bool busy = false;
-            using (var timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                    if (form == null || busy)
-                        return;
-                    busy = true;
-                    form.BeginInvoke(new Action(() =>
-                    {
-                        busy = false;
-                        if (queue.Count > 0)
-                            queue.Dequeue()(form);
-                        else
-                            form.DialogResult = DialogResult.Cancel;
-                    }));
-                };
-                timer.Start();
-                action();
-            }
-            Assert.Empty(queue);
         }
 
         private static T Find<T>(Control parent, Func<T, bool> match = null) where T : Control =>
@@ -79,9 +33,6 @@ namespace Tests
         private static Action<Form> Click(string text) => f => Find<Button>(f, b => b.Text.Trim() == text).PerformClick();
 
         private static readonly Action<Form> Yes = f => f.DialogResult = DialogResult.Yes, No = f => f.DialogResult = DialogResult.No;
-
-        private static T Field<T>(object owner, string name) =>
-            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
 
         private static bool IsRed(Color c) => c.R - c.G > 100;
 
@@ -95,7 +46,7 @@ namespace Tests
                 foreach (var (tool, cornerAlpha) in new[] { ("bp_Select", 255), ("bp_SelectCircle", 0), ("bp_SelectPath", 0) })
                 {
                     editor.Raise(tool, "OnClick", EventArgs.Empty);
-                    Drag(editor, tool == "bp_SelectPath" ? triangle : new[] { new Point(100, 50), new Point(200, 120), new Point(300, 200) });
+                    editor.Drag(tool == "bp_SelectPath" ? triangle : new[] { new Point(100, 50), new Point(200, 120), new Point(300, 200) });
                     editor.Raise("btn_Crop", "OnClick", EventArgs.Empty);
                     var snapshot = editor.Control.Image.Snapshot;
                     Assert.Equal(new Size(200, 150), snapshot.Size);
@@ -111,7 +62,7 @@ namespace Tests
                 // copy: the button the marked-up selection, the context menu the original (as PNG: Mono's
                 // X11 clipboard drops the Bitmap format and hands back the stream itself)
                 editor.Raise("bp_Select", "OnClick", EventArgs.Empty);
-                Drag(editor, new Point(100, 50), new Point(300, 200));
+                editor.Drag(100, 50, 300, 200);
                 foreach (var (item, red) in new[] { ("btn_ClipMarkedUp", true), ("mnuCopySelection", false) })
                 {
                     editor.Raise(item, "OnClick", EventArgs.Empty);
@@ -125,7 +76,7 @@ namespace Tests
                 // Save selected: the marked-up selection as JPEG (the image quality) with its side files
                 var file = Path.Combine(_dir, "sel.jpg");
                 editor.Get<SaveFileDialog>("saveFileDialog").FileName = file;
-                Answering(() => editor.Raise("btn_SaveMarkedUp", "OnClick", EventArgs.Empty), Click("Save"));
+                Editor.Answer(() => editor.Raise("btn_SaveMarkedUp", "OnClick", EventArgs.Empty), Click("Save"));
                 using (var saved = new Bitmap(file))
                 using (var original = new Bitmap(Path.Combine(_dir, "sel_original.jpg")))
                 {
@@ -153,27 +104,27 @@ namespace Tests
             {
                 var cutOut = picture.GetPixel(200, 150);
                 editor.Raise("bp_Select", "OnClick", EventArgs.Empty);
-                Drag(editor, new Point(100, 100), new Point(300, 200));
+                editor.Drag(100, 100, 300, 200);
                 var backgrounds = new List<Color>();
                 Color[] strips = null;
                 var turned = Color.Empty;
                 int zoomed = 0;
-                Answering(() => editor.Raise("btn_CleanSlate", "OnClick", EventArgs.Empty), f =>
+                Editor.Answer(() => editor.Raise("btn_CleanSlate", "OnClick", EventArgs.Empty), f =>
                 {
                     var image = ((FormCleanSlate)f).Image;
                     backgrounds.Add(image.GetPixel(5, 150));
-                    Editor.Raise(Field<PictureBox>(f, "pbSelectColorSmall"), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 60, 20, 0));
+                    Editor.Raise(Editor.Field<PictureBox>(f, "pbSelectColorSmall"), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 60, 20, 0));
                     backgrounds.Add(image.GetPixel(5, 150));
                     for (int i = 1; i <= 12; i++)
                     {
-                        Field<RadioButton>(f, $"rb_Board{i:00}").Checked = true;
+                        Editor.Field<RadioButton>(f, $"rb_Board{i:00}").Checked = true;
                         backgrounds.Add(image.GetPixel(5, 150));
                     }
                     strips = new[] { image.GetPixel(5, 5), image.GetPixel(5, 295) };
-                    Field<ColorSlider.ColorSlider>(f, "sld_Angle").Value = 90;
+                    Editor.Field<ColorSlider.ColorSlider>(f, "sld_Angle").Value = 90;
                     turned = image.GetPixel(200, 60);
-                    Field<ComboBox>(f, "cmbScale").Text = "50%";
-                    zoomed = Field<PictureBox>(f, "pboxSnapshot").Width;
+                    Editor.Field<ComboBox>(f, "cmbScale").Text = "50%";
+                    zoomed = Editor.Field<PictureBox>(f, "pboxSnapshot").Width;
                     Click("Apply")(f);
                 });
                 // a picked colour, then each board, gives a background of its own; the strips stay black
@@ -197,7 +148,7 @@ namespace Tests
                 void SaveAs(params Action<Form>[] answers)
                 {
                     dialog.FileName = file;
-                    Answering(() => editor.Raise("mnuSaveAs", "OnClick", EventArgs.Empty), answers);
+                    Editor.Answer(() => editor.Raise("mnuSaveAs", "OnClick", EventArgs.Empty), answers);
                 }
                 // the image quality (90) preselects JPEG
                 SaveAs(Click("Save"));
@@ -235,10 +186,10 @@ namespace Tests
             using (var editor = new Editor(Editor.Picture(400, 300)))
             {
                 var before = editor.Control.Image.Snapshot.GetPixel(10, 10);
-                Answering(() => editor.Raise("bp_AdjustImage", "OnClick", EventArgs.Empty), f =>
+                Editor.Answer(() => editor.Raise("bp_AdjustImage", "OnClick", EventArgs.Empty), f =>
                 {
-                    Field<TrackBar>(f, "tbBrightness").Value = -20;
-                    Field<TrackBar>(f, "tbContrast").Value = 50;
+                    Editor.Field<TrackBar>(f, "tbBrightness").Value = -20;
+                    Editor.Field<TrackBar>(f, "tbContrast").Value = 50;
                     Click("OK")(f);
                 });
                 // (200, 190, 170): (v - 127.5) x 1.5 + 128 - 25.5
@@ -257,9 +208,9 @@ namespace Tests
             {
                 using (var editor = new Editor(Editor.Picture(400, 300)))
                 {
-                    Answering(() => editor.Raise("btnEditWords", "OnClick", EventArgs.Empty), f =>
+                    Editor.Answer(() => editor.Raise("btnEditWords", "OnClick", EventArgs.Empty), f =>
                     {
-                        Field<TextBox>(f, "tbWords").Text = "axolotl\r\n\r\n zebrafish ";
+                        Editor.Field<TextBox>(f, "tbWords").Text = "axolotl\r\n\r\n zebrafish ";
                         Click("OK")(f);
                     });
                     Assert.Equal(new[] { "axolotl", "zebrafish" }, File.ReadAllLines(words));
@@ -267,7 +218,7 @@ namespace Tests
                     Assert.Equal(new object[] { "axolotl", "zebrafish" }, list.Items.Cast<object>());
 
                     editor.Raise("pb_Text", "OnClick", EventArgs.Empty);
-                    Drag(editor, new Point(50, 50));
+                    editor.Drag(new Point(50, 50));
                     var text = editor.Get<RichTextBox>("textText");
                     text.Text = "Big  fish";
                     text.Select(4, 0);
@@ -307,10 +258,10 @@ namespace Tests
             {
                 // a click draws an empty area: the menu offers no crop, the button reports it and changes nothing
                 editor.Raise("bp_Select", "OnClick", EventArgs.Empty);
-                Drag(editor, new Point(50, 50));
+                editor.Drag(new Point(50, 50));
                 Editor.Raise(editor.Get<ContextMenuStrip>("PopMenu"), "OnOpening", new System.ComponentModel.CancelEventArgs());
                 Assert.False(editor.Get<ToolStripMenuItem>("mnuCrop").Enabled);
-                Answering(() => editor.Raise("btn_Crop", "OnClick", EventArgs.Empty), f => f.DialogResult = DialogResult.OK);
+                Editor.Answer(() => editor.Raise("btn_Crop", "OnClick", EventArgs.Empty), f => f.DialogResult = DialogResult.OK);
                 Assert.Equal(new Size(400, 300), editor.Control.Image.Snapshot.Size);
                 Assert.False(editor.Control.UndoStack.CanUndo);
             }
