@@ -94,5 +94,37 @@ namespace Tests
                 Assert.Null(bright.DetectChip2());
             }
         }
+
+        [Fact]
+        public void DetectChipTakesTheDiscUnderThePointAndDetectChip2TakesNoSquare()
+        {
+            using (var picture = Editor.Picture(1200, 800))
+            {
+                using (var g = Graphics.FromImage(picture))
+                {
+                    g.FillEllipse(Brushes.Green, 220, 220, 160, 160);
+                    g.FillEllipse(Brushes.Green, 780, 380, 240, 240);
+                }
+                var found = picture.DetectChip(point: new Point(900, 500));
+                Assert.NotNull(found);
+                Assert.InRange(found.Value.X, 775, 785);
+                Assert.InRange(found.Value.Width, 235, 245);
+            }
+            using (var bright = new Bitmap(640, 480))
+            {
+                using (var g = Graphics.FromImage(bright))
+                {
+                    g.Clear(Color.FromArgb(32, 32, 32));
+                    g.FillRectangle(Brushes.White, 340, 140, 200, 200);
+                }
+                Assert.Null(bright.DetectChip2());
+                using (var g = Graphics.FromImage(bright))
+                    g.FillEllipse(Brushes.White, 100, 200, 100, 100);
+                var found = bright.DetectChip2();
+                Assert.NotNull(found);
+                Assert.InRange(found.Value.X, 96, 104);
+                Assert.InRange(found.Value.Width, 96, 104);
+            }
+        }
     }
 }

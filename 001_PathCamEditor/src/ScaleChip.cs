@@ -106,7 +106,7 @@ namespace PathCamEditor
                                             return rateX >= 0.85 && rateY >= 0.85;
                                         }) > x.points.Length * 0.9;
                                     })
-                                    .OrderBy(x => point != null ? System.Math.Sqrt(1) : 0)
+                                    .OrderBy(x => point != null ? System.Math.Sqrt(((x.center.X - (point.Value.X * scale)) * (x.center.X - (point.Value.X * scale))) + ((x.center.Y - (point.Value.Y * scale)) * (x.center.Y - (point.Value.Y * scale)))) : 0)
                                     .FirstOrDefault();
 
                                 // This returns null when no contour passes every filter.
@@ -170,7 +170,7 @@ namespace PathCamEditor
                                                 distances = x.contour.ToArray().Select(p => System.Math.Sqrt(((p.X - center.X) * (p.X - center.X)) + ((p.Y - center.Y) * (p.Y - center.Y)))).ToArray()
                                             };
                                         })
-                                        .Where(x => x.distances.Count(d => d / ((x.halfWidth + x.halfHeight) / 2f) >= 0.85) > x.contour.Size * 0.9)
+                                        .Where(x => x.distances.Count(d => d / ((x.halfWidth + x.halfHeight) / 2f) >= 0.85 && ((x.halfWidth + x.halfHeight) / 2f) / d >= 0.85) > x.contour.Size * 0.9)
                                         .OrderByDescending(x => x.area)
                                         .FirstOrDefault();
 
