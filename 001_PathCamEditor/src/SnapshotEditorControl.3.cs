@@ -797,9 +797,9 @@ namespace PathCamEditor
         private void pbSelectColorSmall_MouseDown(object sender, MouseEventArgs e)
         {
             var color_Palette = (Bitmap)pbSelectColorSmall.BackgroundImage;
-            // Only points inside the control are sampled. Points beyond the palette bitmap make
-            // GetPixel throw.
-            if (e.X < pbSelectColorSmall.Width && e.Y < pbSelectColorSmall.Height)
+            // Only points inside the palette bitmap are sampled. Points beyond it make GetPixel
+            // throw.
+            if (e.X < color_Palette.Width && e.Y < color_Palette.Height)
             {
                 ToolConfig.Color = pnl_SelectedColor.BackColor = color_Palette.GetPixel(e.X, e.Y);
                 if (SelectedShape != null)
