@@ -78,10 +78,10 @@ namespace Tests
                 editor.Get<CheckBox>("cbFill").Checked = true;
                 editor.Get<ColorSlider.ColorSlider>("sld_Trans").Value = 40;
                 editor.Raise("pbSelectColorSmall", "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 100, 40, 0));
-                var palette = (Bitmap)editor.Get<PictureBox>("pbSelectColorSmall").BackgroundImage;
+                var paletteBox = editor.Get<PictureBox>("pbSelectColorSmall");
+                var palette = (Bitmap)paletteBox.BackgroundImage;
                 Assert.Equal((50, 10f, true, 40, palette.GetPixel(100, 40)), (box.X, box.Pen_Width, box.isFilled, box.Transparency, box.Pen_Color));
                 // a click inside the control but past the palette bitmap samples nothing
-                var paletteBox = editor.Get<PictureBox>("pbSelectColorSmall");
                 paletteBox.Size = new Size(palette.Width + 40, palette.Height + 7);
                 Editor.Raise(paletteBox, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, palette.Width + 20, 40, 0));
                 Editor.Raise(paletteBox, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 100, palette.Height + 3, 0));
