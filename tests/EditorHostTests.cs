@@ -31,7 +31,10 @@ namespace Tests
             {
                 var zoomPanel = editor.Get<ZoomPanel>("zoomPanel");
                 float fit = zoomPanel.Zoom;
+                var view = editor.Get<Bitmap>("_renderScaledPart");
                 editor.Raise("pb_ZoomIn", "OnMouseDown", Editor.Left());
+                // the view drawn at the old zoom is released
+                Assert.Throws<ArgumentException>(() => view.Width);
                 editor.Raise("pb_ZoomIn", "OnMouseDown", Editor.Left());
                 Assert.Equal(fit * 1.1f * 1.1f, zoomPanel.Zoom, 3);
                 Assert.Equal(zoomPanel.Zoom.ToString("P0"), editor.Get<Label>("lblZoom").Text);
@@ -79,6 +82,9 @@ namespace Tests
             }
             using (var picture = Editor.Picture(640, 480))
                 Assert.Null(picture.DetectChip(Color.Blue));
+            // red: hue runs round, so a chip colour just below hue 0 (179) finds a disc just above it
+            using (var picture = Editor.Picture(640, 480, Color.FromArgb(220, 40, 30), 100))
+                Assert.NotNull(picture.DetectChip(Color.FromArgb(220, 30, 40)));
             using (var bright = new Bitmap(640, 480))
             {
                 using (var g = Graphics.FromImage(bright))

@@ -184,6 +184,7 @@ namespace PathCamEditor
             // Takes the owner's icon each time the form is activated. With no owner the icon
             // becomes null.
             Icon = Owner?.Icon;
+            base.OnActivated(e);
         }
 
         #endregion
@@ -208,7 +209,8 @@ namespace PathCamEditor
         /// </summary>
         public void Redraw()
         {
-            // Any drawing failure is swallowed, so the preview keeps its last composition.
+            // A drawing failure is reported, since the canvas may then hold only part of the
+            // composition. Each board is a new bitmap from the resources and is released after use.
             try
             {
                 int headerHeight = 0;
@@ -228,62 +230,62 @@ namespace PathCamEditor
                     if (rb_Board01.Checked)//"Blue14K;
                         {
                        // Draw the image onto the canvas
-                       g.DrawImage(Resources.Blue14K, 0, headerHeight, Image.Width, Image.Height);
+                       using (var board = Resources.Blue14K) g.DrawImage(board, 0, headerHeight, Image.Width, Image.Height);
                         }
                     else if (rb_Board02.Checked)//"Blue24K":
                         { 
                        // Draw the image onto the canvas
-                       g.DrawImage(Resources.Blue24K, 0, headerHeight, Image.Width, Image.Height);
+                       using (var board = Resources.Blue24K) g.DrawImage(board, 0, headerHeight, Image.Width, Image.Height);
                         }
                     else if (rb_Board03.Checked)//"Blue34K":
                         { 
                        // Draw the image onto the canvas
-                       g.DrawImage(Resources.Blue34K, 0, headerHeight, Image.Width, Image.Height);
+                       using (var board = Resources.Blue34K) g.DrawImage(board, 0, headerHeight, Image.Width, Image.Height);
                         }
                     else if (rb_Board04.Checked)//"DarkBlue14K":
                         { 
                        // Draw the image onto the canvas
-                       g.DrawImage(Resources.DarkBlue14K, 0, headerHeight, Image.Width, Image.Height);
+                       using (var board = Resources.DarkBlue14K) g.DrawImage(board, 0, headerHeight, Image.Width, Image.Height);
                         }
                     else if (rb_Board05.Checked)//"DarkBlue24K":
                         { 
                        // Draw the image onto the canvas
-                       g.DrawImage(Resources.DarkBlue24K, 0, headerHeight, Image.Width, Image.Height);
+                       using (var board = Resources.DarkBlue24K) g.DrawImage(board, 0, headerHeight, Image.Width, Image.Height);
                         }
                     else if (rb_Board06.Checked)//"DarkBlue34K":
                         { 
                        // Draw the image onto the canvas
-                       g.DrawImage(Resources.DarkBlue34K, 0, headerHeight, Image.Width, Image.Height);
+                       using (var board = Resources.DarkBlue34K) g.DrawImage(board, 0, headerHeight, Image.Width, Image.Height);
                         }
                     else if (rb_Board07.Checked)//"Tan14K":
                         { 
                        // Draw the image onto the canvas
-                       g.DrawImage(Resources.Tan14K, 0, headerHeight, Image.Width, Image.Height);
+                       using (var board = Resources.Tan14K) g.DrawImage(board, 0, headerHeight, Image.Width, Image.Height);
                         }
                     else if (rb_Board08.Checked)//"Tan24K":
                         {  
                        // Draw the image onto the canvas
-                       g.DrawImage(Resources.Tan24K, 0, headerHeight, Image.Width, Image.Height);
+                       using (var board = Resources.Tan24K) g.DrawImage(board, 0, headerHeight, Image.Width, Image.Height);
                         }
                     else if (rb_Board09.Checked)//"Tan34K":
                         {  
                        // Draw the image onto the canvas
-                       g.DrawImage(Resources.Tan34K, 0, headerHeight, Image.Width, Image.Height);
+                       using (var board = Resources.Tan34K) g.DrawImage(board, 0, headerHeight, Image.Width, Image.Height);
                         }
                     else if (rb_Board10.Checked)//"White14K:
                         { 
                        // Draw the image onto the canvas
-                       g.DrawImage(Resources.White14K, 0, headerHeight, Image.Width, Image.Height);
+                       using (var board = Resources.White14K) g.DrawImage(board, 0, headerHeight, Image.Width, Image.Height);
                         }
                     else if (rb_Board11.Checked)//"White24K":
                         { 
                        // Draw the image onto the canvas
-                       g.DrawImage(Resources.White24K, 0, headerHeight, Image.Width, Image.Height);
+                       using (var board = Resources.White24K) g.DrawImage(board, 0, headerHeight, Image.Width, Image.Height);
                         }
                     else if (rb_Board12.Checked)//"White34K":
                         { 
                        // Draw the image onto the canvas
-                       g.DrawImage(Resources.White34K, 0, headerHeight, Image.Width, Image.Height);
+                       using (var board = Resources.White34K) g.DrawImage(board, 0, headerHeight, Image.Width, Image.Height);
                         }
                     
                     // Draw the clipped bitmap to the center of the image.
@@ -311,9 +313,9 @@ namespace PathCamEditor
                 pboxSnapshot.Image = Image;
                 pboxSnapshot.Refresh();
             }
-            catch
+            catch (Exception ex)
             {
-                // ignored
+                this.ShowError(ex);
             }
         }
 

@@ -38,7 +38,9 @@ namespace PathCamEditor
 
             try
             {
-                using (var hsvImage = image.ToImage<Bgr, byte>().Resize(scale, Inter.Lanczos4).Convert<Hsv, byte>())
+                using (var bgrImage = image.ToImage<Bgr, byte>())
+                using (var resizedImage = bgrImage.Resize(scale, Inter.Lanczos4))
+                using (var hsvImage = resizedImage.Convert<Hsv, byte>())
                 {
                     // This builds a one-pixel BGR image so the chip colour goes through the same
                     // HSV conversion as the photo.
@@ -51,14 +53,15 @@ namespace PathCamEditor
                             byte v = hsvColor.Data[0, 0, 2];
 
                             // Pixels within ±10 hue and ±60 saturation and value of the chip
-                            // colour are kept. The mask is blurred and then edge-traced.
-                            using (var candidateChips =
-                                    hsvImage
-                                        .InRange(
-                                            new Hsv(h - 10, s - 60, v - 60),
-                                            new Hsv(h + 10, s + 60, v + 60))
-                                        .SmoothGaussian(9)
-                                        .Canny(10, 1))
+                            // colour are kept. Hue runs round from 179 to 0, so the range is also
+                            // taken one turn (180) further, which keeps a red chip's hues on both
+                            // sides of 0. The mask is blurred and then edge-traced.
+                            var turn = h < 90 ? 180 : -180;
+                            using (var hueRange = hsvImage.InRange(new Hsv(h - 10, s - 60, v - 60), new Hsv(h + 10, s + 60, v + 60)))
+                            using (var turnedHueRange = hsvImage.InRange(new Hsv(h - 10 + turn, s - 60, v - 60), new Hsv(h + 10 + turn, s + 60, v + 60)))
+                            using (var mask = hueRange.Or(turnedHueRange))
+                            using (var smoothedMask = mask.SmoothGaussian(9))
+                            using (var candidateChips = smoothedMask.Canny(10, 1))
                             using (var contours = new VectorOfVectorOfPoint())
                             {
                                 // External retrieval keeps only outer outlines, so a ring's inner
@@ -73,7 +76,11 @@ namespace PathCamEditor
                                 var res = contours
                                     .ToArrayOfArray()
                                     .Where(c => c.Length >= 32)
-                                    .Select(points => new { points, rect = CvInvoke.BoundingRectangle(new VectorOfPoint(points)) })
+                                    .Select(points =>
+                                    {
+                                        using (var vector = new VectorOfPoint(points))
+                                            return new { points, rect = CvInvoke.BoundingRectangle(vector) };
+                                    })
                                     .Where(x => x.rect.Width >= 30 && x.rect.Height >= 30 && x.rect.Width / (double)x.rect.Height >= 0.85 && x.rect.Height / (double)x.rect.Width >= 0.85)
                                     .Select(x =>
                                     {

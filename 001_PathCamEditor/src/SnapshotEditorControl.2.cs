@@ -504,8 +504,12 @@ namespace PathCamEditor
 
                 // The dialog receives the cropped selection, both edge strips (either may be null)
                 // and the full snapshot size, so it can build an image of the original dimensions.
-                FormCleanSlate frm = new FormCleanSlate(cropped.CroppedPart, cBottom, cTop, Image.Snapshot.Height, Image.Snapshot.Width);
-                if (frm.ShowDialog(this) != DialogResult.OK) return;
+                // The dialog is released when the method ends, the strips once it is closed.
+                using FormCleanSlate frm = new FormCleanSlate(cropped.CroppedPart, cBottom, cTop, Image.Snapshot.Height, Image.Snapshot.Width);
+                var result = frm.ShowDialog(this);
+                cBottom?.Dispose();
+                cTop?.Dispose();
+                if (result != DialogResult.OK) return;
 
                 // Nothing changes until the dialog returns OK. After that, the new image replaces
                 // the snapshot, and the crop state is reset to cover the whole new image so that

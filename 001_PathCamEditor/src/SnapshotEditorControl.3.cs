@@ -81,7 +81,8 @@ namespace PathCamEditor
                     // The eyedropper samples the fully rendered image, including annotations, not
                     // the raw snapshot. GetPixel throws if the point lies outside the bitmap; the
                     // catch below reports it.
-                    ToolConfig.ChipColor = GetCurrentImage().GetPixel(pt.X, pt.Y);
+                    using (var current = GetCurrentImage())
+                        ToolConfig.ChipColor = current.GetPixel(pt.X, pt.Y);
                     // After one pick the tool falls back to Select. The chip-scaling timer is
                     // started to show the picked colour.
                     InitDrawingTool(DrawShapeType.Select, clearSelection: true);
@@ -589,8 +590,9 @@ namespace PathCamEditor
 
         public Bitmap GetThumbnail()
         {
-            // The full-size render is not disposed here; only the thumbnail is returned.
-            return (Bitmap)GetCurrentImage().Thumbnail();
+            // The full-size render is released; only the thumbnail is returned.
+            using (var current = GetCurrentImage())
+                return (Bitmap)current.Thumbnail();
         }
         #endregion --------   End of Draw ops ----
 

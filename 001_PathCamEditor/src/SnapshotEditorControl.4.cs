@@ -229,14 +229,15 @@ namespace PathCamEditor
             try
             {
                 openFileDialog1.Title = "Select an image to insert.";
-                openFileDialog1.Filter = "PNG|*.png|JPG|*.jpg;*.jpeg|BMP|*.bmp|GIF|*.gif|TIFF|*.tif;*.tiff|All Graphics Types|.jpg;*.jpeg;**.bmp;*.png;*.tif;*.tiff";
+                openFileDialog1.Filter = "PNG|*.png|JPG|*.jpg;*.jpeg|BMP|*.bmp|GIF|*.gif|TIFF|*.tif;*.tiff|All Graphics Types|*.jpg;*.jpeg;**.bmp;*.png;*.tif;*.tiff";
                 openFileDialog1.FileName = "";
                 if (openFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     // The image is copied into a new Bitmap. A GDI+ image read from a stream needs
                     // that stream to stay open, and this stream is closed when the using block
-                    // ends.
-                    using (Stream fileStream = File.Open(openFileDialog1.FileName, FileMode.Open))
+                    // ends. It is opened for reading only, so a read-only file or one open in
+                    // another program can be inserted too.
+                    using (Stream fileStream = File.Open(openFileDialog1.FileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                         try
                         {
                             return new Bitmap(System.Drawing.Image.FromStream(fileStream));
@@ -792,8 +793,8 @@ namespace PathCamEditor
                     DisplayGrid = false;
                     SetToolButtons();
                     RedrawInternal();
-                    FormScalingChipMissing chipMissingDialog = new FormScalingChipMissing();
-                    chipMissingDialog.ShowDialog();
+                    using (FormScalingChipMissing chipMissingDialog = new FormScalingChipMissing())
+                        chipMissingDialog.ShowDialog();
                 }
             }
             catch (Exception ex)

@@ -119,7 +119,7 @@ namespace PathCamEditor
 
                 try
                 {
-                    var current_image = this.GetCurrentImage();
+                    using var current_image = this.GetCurrentImage();
                     // The unannotated crop goes to the original path and the rendered image to the
                     // main path. FilterIndex 1 is PNG, which is saved with quality 0.
                     Image.Snapshot.SaveImage(path.OriginalPath(), saveFileDialog.FilterIndex == 1 ? 0 : quality);
@@ -131,8 +131,10 @@ namespace PathCamEditor
                 finally
                 {
                     // Restores the full snapshot and shifts shapes back by the same offset, so the
-                    // editor state matches what it was before the save.
+                    // editor state matches what it was before the save. The saved cut-out is
+                    // released.
                     Image.Snapshot = original_image.OriginalImage;
+                    original_image.CroppedPart.Dispose();
 
                     foreach (var s in Shapes)
                     {
@@ -561,7 +563,9 @@ namespace PathCamEditor
                 _renderSrcRect = e.SrcRectF;
                 _renderDstRect = e.DstRectF;
                 _renderSnapshot = Image.Snapshot;
-                // Rounded up so the fractional destination size is fully covered.
+                // Rounded up so the fractional destination size is fully covered. The bitmap it
+                // replaces is released.
+                _renderScaledPart?.Dispose();
                 _renderScaledPart = new Bitmap((int)Math.Ceiling(e.DstRectF.Width), (int)Math.Ceiling(e.DstRectF.Height));
                 using (var g = Graphics.FromImage(_renderScaledPart))
                 {
@@ -658,7 +662,7 @@ namespace PathCamEditor
 
             try
             {
-                var dlg = new FormImageAdjustments(Image.Snapshot);
+                using var dlg = new FormImageAdjustments(Image.Snapshot);
                 if (dlg.ShowDialog(this) == DialogResult.OK)
                 {
                     var bitmap = dlg.Image;

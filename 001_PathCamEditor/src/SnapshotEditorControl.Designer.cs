@@ -1028,7 +1028,7 @@ namespace PathCamEditor
             // bp_Table
             // 
             this.bp_Table.BackColor = System.Drawing.Color.Transparent;
-            this.bp_Table.Image = global::PathCamEditor.Properties.Resources.Square;
+            this.bp_Table.Image = global::PathCamEditor.Properties.Resources.Table;
             this.bp_Table.Location = new System.Drawing.Point(374, 8);
             this.bp_Table.Name = "bp_Table";
             this.bp_Table.Size = new System.Drawing.Size(42, 59);

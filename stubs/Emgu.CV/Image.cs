@@ -182,6 +182,21 @@ namespace Emgu.CV
             return res;
         }
 
+        // Bitwise or, pixel by pixel and channel by channel, of two images of the same size.
+        public unsafe Image<TColor, TDepth> Or(Image<TColor, TDepth> img2)
+        {
+            var res = new Image<TColor, TDepth>(new Size(Width, Height));
+            int n = Bytes.Length;
+            fixed (byte* a = Bytes, b = img2.Bytes, d = res.Bytes)
+            {
+                for (int i = 0; i < n; i++)
+                {
+                    d[i] = (byte)(a[i] | b[i]);
+                }
+            }
+            return res;
+        }
+
         // kernelSize x kernelSize Gaussian with OpenCV's sigma for that size, border reflected (101).
         public unsafe Image<TColor, TDepth> SmoothGaussian(int kernelSize)
         {

@@ -5,7 +5,7 @@ using System.Drawing;
 
 namespace Emgu.CV.Util
 {
-    public class VectorOfPoint
+    public class VectorOfPoint : IDisposable
     {
         readonly Point[] points;
 
@@ -17,6 +17,10 @@ namespace Emgu.CV.Util
         public int Size => points.Length;
 
         public Point[] ToArray() => points;
+
+        public void Dispose()
+        {
+        }
     }
 
     public class VectorOfVectorOfPoint : IDisposable
