@@ -763,7 +763,9 @@ namespace PathCamEditor
             try
             {
                 timer_ScaleChip.Enabled = false;
-                RectangleF? scaleChipRect = ScaleChip.DetectChip(GetCurrentImage(), ToolConfig.ChipColor, null);
+                RectangleF? scaleChipRect;
+                using (var current = GetCurrentImage())
+                    scaleChipRect = ScaleChip.DetectChip(current, ToolConfig.ChipColor, null);
                 if (scaleChipRect.HasValue)
                 {
                     // The detected chip width in pixels is treated as 20 millimetres, so pixels
