@@ -82,7 +82,7 @@ namespace Tests
             }
             using (var picture = Editor.Picture(640, 480))
                 Assert.Null(picture.DetectChip(Color.Blue));
-            // red: hue runs round, so a chip colour just below hue 0 (179) finds a disc just above it
+            // red: hue runs round, so a chip colour just below hue 0 (178) finds a disc just above it (2)
             using (var picture = Editor.Picture(640, 480, Color.FromArgb(220, 40, 30), 100))
                 Assert.NotNull(picture.DetectChip(Color.FromArgb(220, 30, 40)));
             using (var bright = new Bitmap(640, 480))
