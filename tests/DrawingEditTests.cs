@@ -145,7 +145,7 @@ namespace Tests
                 editor.Key(Keys.Delete);
                 Assert.Equal(new[] { image, null }, shapes.Select(s => s.Image));
                 editor.Key(Keys.Control | Keys.A);
-                editor.Raise("cutShapelStripMenuItem", "OnClick", EventArgs.Empty);
+                editor.Raise("cutShapeStripMenuItem", "OnClick", EventArgs.Empty);
                 Assert.Empty(shapes);
                 editor.Raise("mnuPaste", "OnClick", EventArgs.Empty);
                 Assert.Equal(new[] { 2f, 7f }, shapes.Select(s => s.Pen_Width));

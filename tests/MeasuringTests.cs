@@ -100,7 +100,7 @@ namespace Tests
                 var settings = editor.Control.GridSettingsControl;
                 Func<int> pixel = () => { using (var image = editor.Control.GetCurrentImage()) return image.GetPixel(0, 300).ToArgb(); };
                 var background = pixel();
-                editor.Raise("measuringLGridToolStripMenuItem", "OnClick", EventArgs.Empty);
+                editor.Raise("measuringGridToolStripMenuItem", "OnClick", EventArgs.Empty);
                 Assert.True(settings.cbDisplayGrid.Checked);
                 Editor.Field<NumericUpDown>(settings, "nudGridWidth").Value = 5;
                 editor.Raise("rbCm", "OnClick", EventArgs.Empty);

@@ -38,9 +38,9 @@ namespace PathCamEditor
         #endregion
 
 
-        #region ------- pBox ------
+        #region ------- Zoom panel mouse ------
 
-        private void pBox_MouseWheel(object sender, ContentMouseEventArgs e)
+        private void zoomPanel_ContentMouseWheel(object sender, ContentMouseEventArgs e)
         {
             // Each wheel notch scales zoom by 1.1 up or 1/1.1 down, so one step in and one step
             // out return to the same zoom.
@@ -49,7 +49,7 @@ namespace PathCamEditor
         }
 
         /// <summary>Select a shape on mouse down and prepare to drag it</summary>
-        private void pBox_MouseDown(object sender, ContentMouseEventArgs e)
+        private void zoomPanel_ContentMouseDown(object sender, ContentMouseEventArgs e)
         {
             try
             {
@@ -257,7 +257,7 @@ namespace PathCamEditor
         }
 
         /// <summary>Select a shape on mouse up and prepare to drag it</summary>
-        private void pBox_MouseUp(object sender, ContentMouseEventArgs e)
+        private void zoomPanel_ContentMouseUp(object sender, ContentMouseEventArgs e)
         {
             try
             {
@@ -321,7 +321,7 @@ namespace PathCamEditor
         }
 
         /// <summary>If the state of the application is such that there are shapes being drawn or moved, then do so. Else, check to see if the cursor has changed.</summary>
-        private void pBox_MouseMove(object sender, ContentMouseEventArgs e)
+        private void zoomPanel_ContentMouseMove(object sender, ContentMouseEventArgs e)
         {
             try
             {
@@ -550,7 +550,7 @@ namespace PathCamEditor
             return hasChanged;
         }
 
-        #endregion pBox
+        #endregion Zoom panel mouse
 
 
         #region ---------- End of Draw ops -  File Image Get & Set Wrappers   ----

@@ -36,10 +36,10 @@ namespace PathCamEditor
             bp_SelectChip.Image = Properties.Resources.Select_Chip;
 
             bp_MeasureLine.Enabled = bp_PathMeasure.Enabled = bp_MeasureSquare.Enabled =
-            bp_MeasureCircle.Enabled = bp_MeasurePen.Enabled = pb_Grid.Enabled = measuringLGridToolStripMenuItem.Enabled =
+            bp_MeasureCircle.Enabled = bp_MeasurePen.Enabled = pb_Grid.Enabled = measuringGridToolStripMenuItem.Enabled =
             measuringLineToolStripMenuItem.Enabled = measuringPathToolStripMenuItem.Enabled =
             measuringRectangleToolStripMenuItem.Enabled = measuringCircleToolStripMenuItem.Enabled =
-            measuringFreeHandToolStripMenuItem.Enabled = DeselecMeasuringtoolStripMenuItem.Enabled = mchange;
+            measuringFreeHandToolStripMenuItem.Enabled = deselectMeasuringToolStripMenuItem.Enabled = mchange;
 
             bp_MeasureLine.Image = mchange ? Properties.Resources.MeasureLine : Properties.Resources.MeasureLine_disable;
             bp_PathMeasure.Image = mchange ? Properties.Resources.Freehand_Line_Measure_660C : Properties.Resources.Freehand_Line_Measure_Deactivated;
@@ -165,7 +165,7 @@ namespace PathCamEditor
         }
 
 
-        private void selectButtonToolStripMenuItem_Click(object sender, EventArgs e)
+        private void selectChipToolStripMenuItem_Click(object sender, EventArgs e)
         {
             AddSelectChip();
         }
@@ -439,12 +439,12 @@ namespace PathCamEditor
             AddSelectPath();
         }
 
-        private void circleToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void selectCircleToolStripMenuItem_Click(object sender, EventArgs e)
         {
             AddSelectCircle();
         }
 
-        private void freehandToolStripMenuItem_Click(object sender, EventArgs e)
+        private void selectFreehandToolStripMenuItem_Click(object sender, EventArgs e)
         {
             AddSelectPath();
         }

@@ -241,7 +241,7 @@ namespace PathCamEditor
             CopyShapes();
         }
 
-        private void PasteShapeStripMenuItem1_Click(object sender, System.EventArgs e)
+        private void PasteShapeStripMenuItem_Click(object sender, System.EventArgs e)
         {
             this.PasteShapes();
         }
@@ -531,7 +531,7 @@ namespace PathCamEditor
             return new CropInfo(image, bitmap, cropRectangle);
         }
 
-        private void pnl_pBox_Paint(object sender, ContentPaintEventArgs e)
+        private void zoomPanel_ContentPaint(object sender, ContentPaintEventArgs e)
         {
             // A painting error is dropped so it cannot escape the paint handler.
             try

@@ -45,9 +45,9 @@ namespace PathCamEditor
             this.drawingToolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
             this.deselectDrawingToolToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.DeselectMeasuringToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.measurementToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
-            this.DeselecMeasuringtoolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.deselectMeasuringToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.selectToolToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -94,9 +94,9 @@ namespace PathCamEditor
             this.undoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.redotoolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.undoAllToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.cutShapelStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.cutShapeStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.copyShapeStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.pasteShapeStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.pasteShapeStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.deleteShapeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.selectAllToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.rectangleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -112,11 +112,11 @@ namespace PathCamEditor
             this.measuringRectangleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.measuringCircleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.measuringFreeHandToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.measuringLGridToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.selectButtonToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.measuringGridToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.selectChipToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.selectAreaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.circleToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.freehandToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.selectCircleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.selectFreehandToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCut = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCopy = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuPaste = new System.Windows.Forms.ToolStripMenuItem();
@@ -202,7 +202,7 @@ namespace PathCamEditor
             this.pbSelectColorSmall = new System.Windows.Forms.PictureBox();
             this.pnl_MoreColors = new System.Windows.Forms.Panel();
             this.pnl_SelectedColor = new System.Windows.Forms.Panel();
-            this.pbl_Filler = new System.Windows.Forms.Panel();
+            this.pnl_Filler = new System.Windows.Forms.Panel();
             this.btnMoreColors = new System.Windows.Forms.Button();
             this.pnl_PenAtrib = new System.Windows.Forms.Panel();
             this.cbFill = new System.Windows.Forms.CheckBox();
@@ -543,7 +543,7 @@ namespace PathCamEditor
             this.mnuFile,
             this.editToolStripMenuItem,
             this.drawingToolsToolStripMenuItem,
-            this.DeselectMeasuringToolStripMenuItem,
+            this.measurementToolStripMenuItem,
             this.selectToolToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
@@ -576,9 +576,9 @@ namespace PathCamEditor
             this.redotoolStripMenuItem,
             this.undoAllToolStripMenuItem,
             this.toolStripSeparator5,
-            this.cutShapelStripMenuItem,
+            this.cutShapeStripMenuItem,
             this.copyShapeStripMenuItem,
-            this.pasteShapeStripMenuItem1,
+            this.pasteShapeStripMenuItem,
             this.deleteShapeToolStripMenuItem,
             this.toolStripSeparator6,
             this.selectAllToolStripMenuItem});
@@ -630,38 +630,38 @@ namespace PathCamEditor
             this.deselectDrawingToolToolStripMenuItem.Text = "&Deselect Drawing Tool";
             this.deselectDrawingToolToolStripMenuItem.Click += new System.EventHandler(this.deselectDrawingToolToolStripMenuItem_Click);
             // 
-            // DeselectMeasuringToolStripMenuItem
+            // measurementToolStripMenuItem
             // 
-            this.DeselectMeasuringToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.measurementToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.measuringLineToolStripMenuItem,
             this.measuringPathToolStripMenuItem,
             this.measuringRectangleToolStripMenuItem,
             this.measuringCircleToolStripMenuItem,
             this.measuringFreeHandToolStripMenuItem,
             this.toolStripSeparator4,
-            this.DeselecMeasuringtoolStripMenuItem,
+            this.deselectMeasuringToolStripMenuItem,
             this.toolStripSeparator2,
-            this.measuringLGridToolStripMenuItem,
+            this.measuringGridToolStripMenuItem,
             this.toolStripSeparator1,
-            this.selectButtonToolStripMenuItem});
-            this.DeselectMeasuringToolStripMenuItem.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
-            this.DeselectMeasuringToolStripMenuItem.Name = "DeselectMeasuringToolStripMenuItem";
-            this.DeselectMeasuringToolStripMenuItem.Size = new System.Drawing.Size(106, 21);
-            this.DeselectMeasuringToolStripMenuItem.Text = "&Measurement";
+            this.selectChipToolStripMenuItem});
+            this.measurementToolStripMenuItem.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
+            this.measurementToolStripMenuItem.Name = "measurementToolStripMenuItem";
+            this.measurementToolStripMenuItem.Size = new System.Drawing.Size(106, 21);
+            this.measurementToolStripMenuItem.Text = "&Measurement";
             // 
             // toolStripSeparator4
             // 
             this.toolStripSeparator4.Name = "toolStripSeparator4";
             this.toolStripSeparator4.Size = new System.Drawing.Size(230, 6);
             // 
-            // DeselecMeasuringtoolStripMenuItem
+            // deselectMeasuringToolStripMenuItem
             // 
-            this.DeselecMeasuringtoolStripMenuItem.Enabled = false;
-            this.DeselecMeasuringtoolStripMenuItem.ForeColor = System.Drawing.Color.White;
-            this.DeselecMeasuringtoolStripMenuItem.Name = "DeselecMeasuringtoolStripMenuItem";
-            this.DeselecMeasuringtoolStripMenuItem.Size = new System.Drawing.Size(233, 22);
-            this.DeselecMeasuringtoolStripMenuItem.Text = "&Deselect Measuring Tool";
-            this.DeselecMeasuringtoolStripMenuItem.Click += new System.EventHandler(this.DeselectMeasuringToolStripMenuItem_Click);
+            this.deselectMeasuringToolStripMenuItem.Enabled = false;
+            this.deselectMeasuringToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.deselectMeasuringToolStripMenuItem.Name = "deselectMeasuringToolStripMenuItem";
+            this.deselectMeasuringToolStripMenuItem.Size = new System.Drawing.Size(233, 22);
+            this.deselectMeasuringToolStripMenuItem.Text = "&Deselect Measuring Tool";
+            this.deselectMeasuringToolStripMenuItem.Click += new System.EventHandler(this.DeselectMeasuringToolStripMenuItem_Click);
             // 
             // toolStripSeparator2
             // 
@@ -677,8 +677,8 @@ namespace PathCamEditor
             // 
             this.selectToolToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.selectAreaToolStripMenuItem,
-            this.circleToolStripMenuItem1,
-            this.freehandToolStripMenuItem});
+            this.selectCircleToolStripMenuItem,
+            this.selectFreehandToolStripMenuItem});
             this.selectToolToolStripMenuItem.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
             this.selectToolToolStripMenuItem.Name = "selectToolToolStripMenuItem";
             this.selectToolToolStripMenuItem.Size = new System.Drawing.Size(78, 21);
@@ -931,7 +931,7 @@ namespace PathCamEditor
             this.bp_SelectChip.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.bp_SelectChip.TabIndex = 52;
             this.bp_SelectChip.TabStop = false;
-            this.bp_SelectChip.Click += new System.EventHandler(this.selectButtonToolStripMenuItem_Click);
+            this.bp_SelectChip.Click += new System.EventHandler(this.selectChipToolStripMenuItem_Click);
             this.bp_SelectChip.MouseEnter += new System.EventHandler(this.bp_Select_Chip_MouseEnter);
             this.bp_SelectChip.MouseLeave += new System.EventHandler(this.bp_Select_Chip_MouseLeave);
             // 
@@ -1246,15 +1246,15 @@ namespace PathCamEditor
             this.undoAllToolStripMenuItem.Text = "Undo &All";
             this.undoAllToolStripMenuItem.Click += new System.EventHandler(this.undoAllToolStripMenuItem_Click);
             // 
-            // cutShapelStripMenuItem
+            // cutShapeStripMenuItem
             // 
-            this.cutShapelStripMenuItem.ForeColor = System.Drawing.Color.White;
-            this.cutShapelStripMenuItem.Image = global::PathCamEditor.Properties.Resources.Cut_Dark;
-            this.cutShapelStripMenuItem.Name = "cutShapelStripMenuItem";
-            this.cutShapelStripMenuItem.ShortcutKeyDisplayString = "Ctrl+X";
-            this.cutShapelStripMenuItem.Size = new System.Drawing.Size(184, 22);
-            this.cutShapelStripMenuItem.Text = "Cut ";
-            this.cutShapelStripMenuItem.Click += new System.EventHandler(this.CutShapeStripMenuItem_Click);
+            this.cutShapeStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.cutShapeStripMenuItem.Image = global::PathCamEditor.Properties.Resources.Cut_Dark;
+            this.cutShapeStripMenuItem.Name = "cutShapeStripMenuItem";
+            this.cutShapeStripMenuItem.ShortcutKeyDisplayString = "Ctrl+X";
+            this.cutShapeStripMenuItem.Size = new System.Drawing.Size(184, 22);
+            this.cutShapeStripMenuItem.Text = "Cut ";
+            this.cutShapeStripMenuItem.Click += new System.EventHandler(this.CutShapeStripMenuItem_Click);
             // 
             // copyShapeStripMenuItem
             // 
@@ -1266,15 +1266,15 @@ namespace PathCamEditor
             this.copyShapeStripMenuItem.Text = "Copy ";
             this.copyShapeStripMenuItem.Click += new System.EventHandler(this.CopyShapeStripMenuItem_Click);
             // 
-            // pasteShapeStripMenuItem1
+            // pasteShapeStripMenuItem
             // 
-            this.pasteShapeStripMenuItem1.ForeColor = System.Drawing.Color.White;
-            this.pasteShapeStripMenuItem1.Image = global::PathCamEditor.Properties.Resources.Paste;
-            this.pasteShapeStripMenuItem1.Name = "pasteShapeStripMenuItem1";
-            this.pasteShapeStripMenuItem1.ShortcutKeyDisplayString = "Ctrl+V";
-            this.pasteShapeStripMenuItem1.Size = new System.Drawing.Size(184, 22);
-            this.pasteShapeStripMenuItem1.Text = "Paste ";
-            this.pasteShapeStripMenuItem1.Click += new System.EventHandler(this.PasteShapeStripMenuItem1_Click);
+            this.pasteShapeStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.pasteShapeStripMenuItem.Image = global::PathCamEditor.Properties.Resources.Paste;
+            this.pasteShapeStripMenuItem.Name = "pasteShapeStripMenuItem";
+            this.pasteShapeStripMenuItem.ShortcutKeyDisplayString = "Ctrl+V";
+            this.pasteShapeStripMenuItem.Size = new System.Drawing.Size(184, 22);
+            this.pasteShapeStripMenuItem.Text = "Paste ";
+            this.pasteShapeStripMenuItem.Click += new System.EventHandler(this.PasteShapeStripMenuItem_Click);
             // 
             // deleteShapeToolStripMenuItem
             // 
@@ -1418,24 +1418,24 @@ namespace PathCamEditor
             this.measuringFreeHandToolStripMenuItem.Text = "Freehand &Area";
             this.measuringFreeHandToolStripMenuItem.Click += new System.EventHandler(this.measuringFreeHandToolStripMenuItem_Click);
             // 
-            // measuringLGridToolStripMenuItem
+            // measuringGridToolStripMenuItem
             // 
-            this.measuringLGridToolStripMenuItem.Enabled = false;
-            this.measuringLGridToolStripMenuItem.ForeColor = System.Drawing.Color.White;
-            this.measuringLGridToolStripMenuItem.Image = global::PathCamEditor.Properties.Resources.Grid_Tool_Dark;
-            this.measuringLGridToolStripMenuItem.Name = "measuringLGridToolStripMenuItem";
-            this.measuringLGridToolStripMenuItem.Size = new System.Drawing.Size(233, 22);
-            this.measuringLGridToolStripMenuItem.Text = "Show &Grid";
-            this.measuringLGridToolStripMenuItem.Click += new System.EventHandler(this.pb_Grid_Click);
+            this.measuringGridToolStripMenuItem.Enabled = false;
+            this.measuringGridToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.measuringGridToolStripMenuItem.Image = global::PathCamEditor.Properties.Resources.Grid_Tool_Dark;
+            this.measuringGridToolStripMenuItem.Name = "measuringGridToolStripMenuItem";
+            this.measuringGridToolStripMenuItem.Size = new System.Drawing.Size(233, 22);
+            this.measuringGridToolStripMenuItem.Text = "Show &Grid";
+            this.measuringGridToolStripMenuItem.Click += new System.EventHandler(this.pb_Grid_Click);
             // 
-            // selectButtonToolStripMenuItem
+            // selectChipToolStripMenuItem
             // 
-            this.selectButtonToolStripMenuItem.ForeColor = System.Drawing.Color.White;
-            this.selectButtonToolStripMenuItem.Image = global::PathCamEditor.Properties.Resources.Select_Rectangle_Dark;
-            this.selectButtonToolStripMenuItem.Name = "selectButtonToolStripMenuItem";
-            this.selectButtonToolStripMenuItem.Size = new System.Drawing.Size(233, 22);
-            this.selectButtonToolStripMenuItem.Text = "Select &Chip";
-            this.selectButtonToolStripMenuItem.Click += new System.EventHandler(this.selectButtonToolStripMenuItem_Click);
+            this.selectChipToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.selectChipToolStripMenuItem.Image = global::PathCamEditor.Properties.Resources.Select_Rectangle_Dark;
+            this.selectChipToolStripMenuItem.Name = "selectChipToolStripMenuItem";
+            this.selectChipToolStripMenuItem.Size = new System.Drawing.Size(233, 22);
+            this.selectChipToolStripMenuItem.Text = "Select &Chip";
+            this.selectChipToolStripMenuItem.Click += new System.EventHandler(this.selectChipToolStripMenuItem_Click);
             // 
             // selectAreaToolStripMenuItem
             // 
@@ -1446,23 +1446,23 @@ namespace PathCamEditor
             this.selectAreaToolStripMenuItem.Text = "&Rectangle";
             this.selectAreaToolStripMenuItem.Click += new System.EventHandler(this.selectAreaToolStripMenuItem_Click);
             // 
-            // circleToolStripMenuItem1
+            // selectCircleToolStripMenuItem
             // 
-            this.circleToolStripMenuItem1.ForeColor = System.Drawing.Color.White;
-            this.circleToolStripMenuItem1.Image = global::PathCamEditor.Properties.Resources.Select_Elipse_Dark;
-            this.circleToolStripMenuItem1.Name = "circleToolStripMenuItem1";
-            this.circleToolStripMenuItem1.Size = new System.Drawing.Size(140, 22);
-            this.circleToolStripMenuItem1.Text = "&Ellipse";
-            this.circleToolStripMenuItem1.Click += new System.EventHandler(this.circleToolStripMenuItem1_Click);
+            this.selectCircleToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.selectCircleToolStripMenuItem.Image = global::PathCamEditor.Properties.Resources.Select_Elipse_Dark;
+            this.selectCircleToolStripMenuItem.Name = "selectCircleToolStripMenuItem";
+            this.selectCircleToolStripMenuItem.Size = new System.Drawing.Size(140, 22);
+            this.selectCircleToolStripMenuItem.Text = "&Ellipse";
+            this.selectCircleToolStripMenuItem.Click += new System.EventHandler(this.selectCircleToolStripMenuItem_Click);
             // 
-            // freehandToolStripMenuItem
+            // selectFreehandToolStripMenuItem
             // 
-            this.freehandToolStripMenuItem.ForeColor = System.Drawing.Color.White;
-            this.freehandToolStripMenuItem.Image = global::PathCamEditor.Properties.Resources.Select_Freehand_Shape_Dark;
-            this.freehandToolStripMenuItem.Name = "freehandToolStripMenuItem";
-            this.freehandToolStripMenuItem.Size = new System.Drawing.Size(140, 22);
-            this.freehandToolStripMenuItem.Text = "&Freehand";
-            this.freehandToolStripMenuItem.Click += new System.EventHandler(this.freehandToolStripMenuItem_Click);
+            this.selectFreehandToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.selectFreehandToolStripMenuItem.Image = global::PathCamEditor.Properties.Resources.Select_Freehand_Shape_Dark;
+            this.selectFreehandToolStripMenuItem.Name = "selectFreehandToolStripMenuItem";
+            this.selectFreehandToolStripMenuItem.Size = new System.Drawing.Size(140, 22);
+            this.selectFreehandToolStripMenuItem.Text = "&Freehand";
+            this.selectFreehandToolStripMenuItem.Click += new System.EventHandler(this.selectFreehandToolStripMenuItem_Click);
             // 
             // mnuCut
             // 
@@ -1544,11 +1544,11 @@ namespace PathCamEditor
             this.zoomPanel.Name = "zoomPanel";
             this.zoomPanel.Size = new System.Drawing.Size(1094, 630);
             this.zoomPanel.TabIndex = 401;
-            this.zoomPanel.ContentPaint += new CommonResource.ContentPaintEventHandler(this.pnl_pBox_Paint);
-            this.zoomPanel.ContentMouseMove += new CommonResource.ContentMouseEventHandler(this.pBox_MouseMove);
-            this.zoomPanel.ContentMouseDown += new CommonResource.ContentMouseEventHandler(this.pBox_MouseDown);
-            this.zoomPanel.ContentMouseUp += new CommonResource.ContentMouseEventHandler(this.pBox_MouseUp);
-            this.zoomPanel.ContentMouseWheel += new CommonResource.ContentMouseEventHandler(this.pBox_MouseWheel);
+            this.zoomPanel.ContentPaint += new CommonResource.ContentPaintEventHandler(this.zoomPanel_ContentPaint);
+            this.zoomPanel.ContentMouseMove += new CommonResource.ContentMouseEventHandler(this.zoomPanel_ContentMouseMove);
+            this.zoomPanel.ContentMouseDown += new CommonResource.ContentMouseEventHandler(this.zoomPanel_ContentMouseDown);
+            this.zoomPanel.ContentMouseUp += new CommonResource.ContentMouseEventHandler(this.zoomPanel_ContentMouseUp);
+            this.zoomPanel.ContentMouseWheel += new CommonResource.ContentMouseEventHandler(this.zoomPanel_ContentMouseWheel);
             // 
             // pnl_Draw
             // 
@@ -2534,7 +2534,7 @@ namespace PathCamEditor
             // pnl_MoreColors
             // 
             this.pnl_MoreColors.Controls.Add(this.pnl_SelectedColor);
-            this.pnl_MoreColors.Controls.Add(this.pbl_Filler);
+            this.pnl_MoreColors.Controls.Add(this.pnl_Filler);
             this.pnl_MoreColors.Controls.Add(this.btnMoreColors);
             this.pnl_MoreColors.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnl_MoreColors.Location = new System.Drawing.Point(0, 61);
@@ -2550,14 +2550,14 @@ namespace PathCamEditor
             this.pnl_SelectedColor.Size = new System.Drawing.Size(43, 45);
             this.pnl_SelectedColor.TabIndex = 40;
             // 
-            // pbl_Filler
+            // pnl_Filler
             // 
-            this.pbl_Filler.BackColor = System.Drawing.Color.Transparent;
-            this.pbl_Filler.Dock = System.Windows.Forms.DockStyle.Right;
-            this.pbl_Filler.Location = new System.Drawing.Point(251, 0);
-            this.pbl_Filler.Name = "pbl_Filler";
-            this.pbl_Filler.Size = new System.Drawing.Size(8, 56);
-            this.pbl_Filler.TabIndex = 39;
+            this.pnl_Filler.BackColor = System.Drawing.Color.Transparent;
+            this.pnl_Filler.Dock = System.Windows.Forms.DockStyle.Right;
+            this.pnl_Filler.Location = new System.Drawing.Point(251, 0);
+            this.pnl_Filler.Name = "pnl_Filler";
+            this.pnl_Filler.Size = new System.Drawing.Size(8, 56);
+            this.pnl_Filler.TabIndex = 39;
             // 
             // btnMoreColors
             // 

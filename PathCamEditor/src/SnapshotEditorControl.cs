@@ -101,11 +101,11 @@ namespace PathCamEditor
         private ToolStripMenuItem rectangleToolStripMenuItem;
         private ToolStripMenuItem circleToolStripMenuItem;
         private ToolStripMenuItem textToolStripMenuItem;
-        private ToolStripMenuItem DeselectMeasuringToolStripMenuItem;
+        private ToolStripMenuItem measurementToolStripMenuItem;
         private ToolStripMenuItem measuringLineToolStripMenuItem;
         private ToolStripMenuItem selectAllToolStripMenuItem;
         private ToolStripSeparator toolStripSeparator1;
-        private ToolStripMenuItem selectButtonToolStripMenuItem;
+        private ToolStripMenuItem selectChipToolStripMenuItem;
         private ToolStripMenuItem arrowEndToolStripMenuItem;
         private ToolStripSeparator toolStripSeparator2;
         private CheckBox cbDrawBox;
@@ -132,8 +132,8 @@ namespace PathCamEditor
         private ToolStripSeparator toolStripSeparator3;
         private ToolStripMenuItem pencilToolStripMenuItem;
         private ToolStripSeparator toolStripSeparator4;
-        private ToolStripMenuItem DeselecMeasuringtoolStripMenuItem;
-        private ToolStripMenuItem measuringLGridToolStripMenuItem;
+        private ToolStripMenuItem deselectMeasuringToolStripMenuItem;
+        private ToolStripMenuItem measuringGridToolStripMenuItem;
         private ToolStripMenuItem DrawFreehandEnclosedStripMenuItem;
         private ToolStripMenuItem measuringFreeHandToolStripMenuItem;
         private ToolStripSeparator toolStripSeparator5;
@@ -141,7 +141,7 @@ namespace PathCamEditor
         private Panel pnl_Pen;
         private Panel pnl_MoreColors;
         private Panel pnl_SelectedColor;
-        private Panel pbl_Filler;
+        private Panel pnl_Filler;
         private Button btnMoreColors;
         private Panel pnl_PenAtrib;
         private CheckBox cbFill;
@@ -154,9 +154,9 @@ namespace PathCamEditor
         private Label lblTrans;
         private ColorSlider.ColorSlider sld_Trans;
         private ToolStripMenuItem redotoolStripMenuItem;
-        private ToolStripMenuItem cutShapelStripMenuItem;
+        private ToolStripMenuItem cutShapeStripMenuItem;
         private ToolStripMenuItem copyShapeStripMenuItem;
-        private ToolStripMenuItem pasteShapeStripMenuItem1;
+        private ToolStripMenuItem pasteShapeStripMenuItem;
         private ToolStripMenuItem mnuCut;
         private ToolStripMenuItem mnuCopy;
         private ToolStripMenuItem mnuPaste;
@@ -185,8 +185,8 @@ namespace PathCamEditor
         private Button btnEditWords;
         private ComboBox cbWords;
         private Panel pnl_PersonalDic;
-        private ToolStripMenuItem circleToolStripMenuItem1;
-        private ToolStripMenuItem freehandToolStripMenuItem;
+        private ToolStripMenuItem selectCircleToolStripMenuItem;
+        private ToolStripMenuItem selectFreehandToolStripMenuItem;
         private Button btn_CleanSlate;
         private Panel pnlGrid;
         private Label label1;
