@@ -17,7 +17,7 @@ namespace PathCamEditor
             // The measuring tools are available only once the image has a scale (PixelsPerMeter
             // above zero). Without a scale, lengths and areas cannot be converted, so those
             // buttons and menu items are disabled and show their disabled icons.
-            bool mchange = (Image.PixelsPerMeter > 0);
+            bool hasScale = (Image.PixelsPerMeter > 0);
 
             // The drawing-tool icons are reset to their normal images, which clears any rollover
             // or active look left from before.
@@ -39,14 +39,14 @@ namespace PathCamEditor
             bp_MeasureCircle.Enabled = bp_MeasurePen.Enabled = pb_Grid.Enabled = measuringGridToolStripMenuItem.Enabled =
             measuringLineToolStripMenuItem.Enabled = measuringPathToolStripMenuItem.Enabled =
             measuringRectangleToolStripMenuItem.Enabled = measuringCircleToolStripMenuItem.Enabled =
-            measuringFreeHandToolStripMenuItem.Enabled = deselectMeasuringToolStripMenuItem.Enabled = mchange;
+            measuringFreeHandToolStripMenuItem.Enabled = deselectMeasuringToolStripMenuItem.Enabled = hasScale;
 
-            bp_MeasureLine.Image = mchange ? Properties.Resources.MeasureLine : Properties.Resources.MeasureLine_disable;
-            bp_PathMeasure.Image = mchange ? Properties.Resources.Freehand_Line_Measure_660C : Properties.Resources.Freehand_Line_Measure_Deactivated;
-            bp_MeasureSquare.Image = mchange ? Properties.Resources.SquareArea : Properties.Resources.SquareArea_disable;
-            bp_MeasureCircle.Image = mchange ? Properties.Resources.CircleArea : Properties.Resources.CircleArea_disable;
-            bp_MeasurePen.Image = mchange ? Properties.Resources.Pencil_Measure : Properties.Resources.Pencil_Measure_disable;
-            pb_Grid.Image = mchange ? Properties.Resources.Grid_Tool : Properties.Resources.Grid_Tool_Disabled;
+            bp_MeasureLine.Image = hasScale ? Properties.Resources.MeasureLine : Properties.Resources.MeasureLine_disable;
+            bp_PathMeasure.Image = hasScale ? Properties.Resources.Freehand_Line_Measure_660C : Properties.Resources.Freehand_Line_Measure_Deactivated;
+            bp_MeasureSquare.Image = hasScale ? Properties.Resources.SquareArea : Properties.Resources.SquareArea_disable;
+            bp_MeasureCircle.Image = hasScale ? Properties.Resources.CircleArea : Properties.Resources.CircleArea_disable;
+            bp_MeasurePen.Image = hasScale ? Properties.Resources.Pencil_Measure : Properties.Resources.Pencil_Measure_disable;
+            pb_Grid.Image = hasScale ? Properties.Resources.Grid_Tool : Properties.Resources.Grid_Tool_Disabled;
         }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
@@ -456,48 +456,48 @@ namespace PathCamEditor
                 CropInfo cropped = CropImage(Image.Snapshot, SelectionArea);
                 if (cropped == null) return;
 
-                int CopyHighTop = 0;
-                Bitmap cBottom = null;
+                int headerHeight = 0;
+                Bitmap header = null;
                 // Counts the rows at the top of the snapshot whose leftmost and rightmost pixels
                 // are both pure black, stopping at the first row where either is not. The Height
                 // bound keeps an all-black image from reading past the last row. Example: if rows
-                // 0 to 11 have black at both edges and row 12 does not, CopyHighTop ends at 12.
-                while (CopyHighTop < Image.Snapshot.Height &&
-                    (int)Color.Black.ToArgb() == Image.Snapshot.GetPixel(Image.Snapshot.Width - 1, CopyHighTop).ToArgb() &&
-                    (int)Color.Black.ToArgb() == Image.Snapshot.GetPixel(0, CopyHighTop).ToArgb())
-                    CopyHighTop++;
+                // 0 to 11 have black at both edges and row 12 does not, headerHeight ends at 12.
+                while (headerHeight < Image.Snapshot.Height &&
+                    Color.Black.ToArgb() == Image.Snapshot.GetPixel(Image.Snapshot.Width - 1, headerHeight).ToArgb() &&
+                    Color.Black.ToArgb() == Image.Snapshot.GetPixel(0, headerHeight).ToArgb())
+                    headerHeight++;
                 // The top band is copied out only when at least one black edge row was found, so
-                // cBottom stays null for an image with no such band and is handed to the dialog as
+                // header stays null for an image with no such band and is handed to the dialog as
                 // null.
-                if (CopyHighTop > 0)
+                if (headerHeight > 0)
                 {
-                    cBottom = new Bitmap(Image.Snapshot.Width, CopyHighTop);
-                    using (Graphics graphics = Graphics.FromImage(cBottom))
+                    header = new Bitmap(Image.Snapshot.Width, headerHeight);
+                    using (Graphics graphics = Graphics.FromImage(header))
                     {
-                        graphics.DrawImage(Image.Snapshot, new Rectangle(0, 0, Image.Snapshot.Width, CopyHighTop),
-                            new Rectangle(0, 0, Image.Snapshot.Width, CopyHighTop), GraphicsUnit.Pixel);
+                        graphics.DrawImage(Image.Snapshot, new Rectangle(0, 0, Image.Snapshot.Width, headerHeight),
+                            new Rectangle(0, 0, Image.Snapshot.Width, headerHeight), GraphicsUnit.Pixel);
                     }
                 }
 
-                // Same scan from the bottom row upward. Row Height - CopyHighBottom - 1 is the
+                // Same scan from the bottom row upward. Row Height - footerHeight - 1 is the
                 // next row to test, so on a 480-row image the first row tested is 479.
-                int CopyHighBottom = 0;
-                Bitmap cTop = null;
-                while (CopyHighBottom < Image.Snapshot.Height &&
-                    (int)Color.Black.ToArgb() == Image.Snapshot.GetPixel(Image.Snapshot.Width - 1,
-                   Image.Snapshot.Height - CopyHighBottom - 1).ToArgb()
-                    && (int)Color.Black.ToArgb() == Image.Snapshot.GetPixel(0,
-                    Image.Snapshot.Height - CopyHighBottom - 1).ToArgb())
-                    CopyHighBottom++;
-                // The copy takes the last CopyHighBottom rows of the snapshot, from y = Height -
-                // CopyHighBottom, and draws them at y = 0 of a strip that is exactly that tall.
-                if (CopyHighBottom > 0)
+                int footerHeight = 0;
+                Bitmap footer = null;
+                while (footerHeight < Image.Snapshot.Height &&
+                    Color.Black.ToArgb() == Image.Snapshot.GetPixel(Image.Snapshot.Width - 1,
+                   Image.Snapshot.Height - footerHeight - 1).ToArgb()
+                    && Color.Black.ToArgb() == Image.Snapshot.GetPixel(0,
+                    Image.Snapshot.Height - footerHeight - 1).ToArgb())
+                    footerHeight++;
+                // The copy takes the last footerHeight rows of the snapshot, from y = Height -
+                // footerHeight, and draws them at y = 0 of a strip that is exactly that tall.
+                if (footerHeight > 0)
                 {
-                    cTop = new Bitmap(Image.Snapshot.Width, CopyHighBottom);
-                    using (Graphics graphics = Graphics.FromImage(cTop))
+                    footer = new Bitmap(Image.Snapshot.Width, footerHeight);
+                    using (Graphics graphics = Graphics.FromImage(footer))
                     {
-                        graphics.DrawImage(Image.Snapshot, new Rectangle(0, 0, Image.Snapshot.Width, CopyHighBottom),
-                            new Rectangle(0, Image.Snapshot.Height - CopyHighBottom, Image.Snapshot.Width, CopyHighBottom),
+                        graphics.DrawImage(Image.Snapshot, new Rectangle(0, 0, Image.Snapshot.Width, footerHeight),
+                            new Rectangle(0, Image.Snapshot.Height - footerHeight, Image.Snapshot.Width, footerHeight),
                             GraphicsUnit.Pixel);
                     }
                 }
@@ -505,10 +505,10 @@ namespace PathCamEditor
                 // The dialog receives the cropped selection, both edge strips (either may be null)
                 // and the full snapshot size, so it can build an image of the original dimensions.
                 // The dialog is released when the method ends, the strips once it is closed.
-                using FormCleanSlate frm = new FormCleanSlate(cropped.CroppedPart, cBottom, cTop, Image.Snapshot.Height, Image.Snapshot.Width);
+                using FormCleanSlate frm = new FormCleanSlate(cropped.CroppedPart, header, footer, Image.Snapshot.Height, Image.Snapshot.Width);
                 var result = frm.ShowDialog(this);
-                cBottom?.Dispose();
-                cTop?.Dispose();
+                header?.Dispose();
+                footer?.Dispose();
                 if (result != DialogResult.OK) return;
 
                 // Nothing changes until the dialog returns OK. After that, the new image replaces

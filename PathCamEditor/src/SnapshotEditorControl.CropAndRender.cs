@@ -8,8 +8,6 @@ using System.Linq;
 using System.Windows.Forms;
 using CommonResource;
 using CommonResource.Utils;
-using Emgu.CV;
-using Microsoft.Win32;
 
 namespace PathCamEditor
 {
@@ -48,7 +46,7 @@ namespace PathCamEditor
                 if (SelectionArea == null) return;
                 // original picks the raw snapshot; otherwise the rendered image with annotations
                 // is cropped.
-                var original_image = CropImage(original ? Image.Snapshot : this.GetCurrentImage(), SelectionArea);
+                var cropped = CropImage(original ? Image.Snapshot : this.GetCurrentImage(), SelectionArea);
 
 
                 Clipboard.Clear();
@@ -58,9 +56,9 @@ namespace PathCamEditor
                 {
                     // Both a bitmap and a PNG stream are offered. Programs that read PNG also get
                     // the transparent areas of ellipse and shape crops.
-                    dataObj.SetData(DataFormats.Bitmap, true, original_image.CroppedPart);
+                    dataObj.SetData(DataFormats.Bitmap, true, cropped.CroppedPart);
 
-                    original_image.CroppedPart.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+                    cropped.CroppedPart.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
                     dataObj.SetData("PNG", false, ms);
 
                     // true keeps the data on the clipboard after the application exits. The data
@@ -87,10 +85,10 @@ namespace PathCamEditor
                 saveFileDialog.FilterIndex = Image.ImageQuality == 0 ? 1 : 2;
 
                 if (saveFileDialog.ShowDialog() != DialogResult.OK) return;
-                var original_image = CropImage(Image.Snapshot, SelectionArea);
+                var cropped = CropImage(Image.Snapshot, SelectionArea);
 
                 string path = saveFileDialog.FileName;
-                if (File.Exists(path) == true)
+                if (File.Exists(path))
                 {
                     if (MessageBox.Show(this, "File already exists, do you want to overwrite it?",
                         "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) != DialogResult.Yes)
@@ -109,12 +107,12 @@ namespace PathCamEditor
                 // The snapshot is swapped for the cropped part, and shapes are shifted into its
                 // coordinates. GetCurrentImage then renders only the selection with its
                 // annotations. The finally block must undo both, whatever happens while saving.
-                Image.Snapshot = original_image.CroppedPart;
+                Image.Snapshot = cropped.CroppedPart;
 
                 foreach (var s in Shapes)
                 {
-                    s.X -= original_image.Position.X;
-                    s.Y -= original_image.Position.Y;
+                    s.X -= cropped.Position.X;
+                    s.Y -= cropped.Position.Y;
                 }
 
                 try
@@ -133,13 +131,13 @@ namespace PathCamEditor
                     // Restores the full snapshot and shifts shapes back by the same offset, so the
                     // editor state matches what it was before the save. The saved cut-out is
                     // released.
-                    Image.Snapshot = original_image.OriginalImage;
-                    original_image.CroppedPart.Dispose();
+                    Image.Snapshot = cropped.OriginalImage;
+                    cropped.CroppedPart.Dispose();
 
                     foreach (var s in Shapes)
                     {
-                        s.X += original_image.Position.X;
-                        s.Y += original_image.Position.Y;
+                        s.X += cropped.Position.X;
+                        s.Y += cropped.Position.Y;
                     }
                 }
             }
@@ -156,8 +154,8 @@ namespace PathCamEditor
                 // Detached during the crop so that replacing the snapshot raises no change
                 // handling halfway through. It is reattached in finally, also on the early returns
                 // and on exceptions.
-                Image.PropertyChanged -= new PropertyChangedEventHandler(OnImagePropertyChanged);
-                bool hasCropt = false;
+                Image.PropertyChanged -= OnImagePropertyChanged;
+                bool hasCropped = false;
                 try
                 {
                     if (SelectionArea == null) return;
@@ -180,14 +178,14 @@ namespace PathCamEditor
 
                     // A copy is stored instead of the CropInfo bitmap itself.
                     Image.Snapshot = new Bitmap(imageInfo.CroppedPart);
-                    hasCropt = CreateUndoPoint();
+                    hasCropped = CreateUndoPoint();
                 }
                 finally
                 {
-                    Image.PropertyChanged += new PropertyChangedEventHandler(OnImagePropertyChanged);
+                    Image.PropertyChanged += OnImagePropertyChanged;
                     // The tool reset and the zoom reset to the new size run only when an undo
                     // point was actually created.
-                    if (hasCropt == true)
+                    if (hasCropped)
                     {
                         InitDrawingTool(DrawShapeType.Select, true);
                         ResetZoom();
@@ -215,10 +213,10 @@ namespace PathCamEditor
             cbWords.Items.Clear();
 
             string filename = Path.Combine(Paths.CfgPath, "PersonalWords.txt");
-            if (File.Exists(filename) == true)
+            if (File.Exists(filename))
             {
                 // One word per line. A missing file leaves the list empty.
-                cbWords.Items.AddRange(File.ReadAllLines(filename).OfType<Object>().ToArray());
+                cbWords.Items.AddRange(File.ReadAllLines(filename));
             }
         }
         private void cbWords_SelectedIndexChanged(object sender, EventArgs e)
@@ -546,9 +544,8 @@ namespace PathCamEditor
             {
             }
         }
-        private void Render(ContentPaintEventArgs val, bool drawSelection)
+        private void Render(ContentPaintEventArgs e, bool drawSelection)
         {
-            var e = val;
             // Nothing is drawn for empty content or an empty view. Width or height zero would make
             // the scaled bitmap and the transform invalid.
             if (e.ContentSize.Width <= 0 || e.ContentSize.Height <= 0 || e.DstRectF.Width <= 0 || e.DstRectF.Height <= 0 ||

@@ -1,23 +1,18 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
-using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.IO;
 using System.Linq;
-using System.Reflection.Emit;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using PathCamEditor.Properties;
 using CommonResource;
 using CommonResource.Utils;
-using Tooltip = System.Windows.Forms.ToolTip;
 
 namespace PathCamEditor
 {
-    public partial class SnapshotEditorControl : System.Windows.Forms.UserControl, IGridEditor
+    public partial class SnapshotEditorControl : UserControl, IGridEditor
     {
         #region Change shape properties (font, line width, colors, etc.
 

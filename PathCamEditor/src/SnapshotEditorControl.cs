@@ -3,10 +3,8 @@ using CommonResource.Utils;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
 using System.Drawing;
 using System.Linq;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using static PathCamEditor.Utils;
 
@@ -29,7 +27,7 @@ namespace PathCamEditor
             // display layout grid
         public Boolean DisplayGrid { get; set; }
         public GridSettingsControl GridSettingsControl { get; }
-        new public ToolConfiguration ToolConfig => Image.ToolConfig;
+        public ToolConfiguration ToolConfig => Image.ToolConfig;
 
         // measuring grid object 
         public DrawShape MeasuringGrid { get; }
@@ -307,7 +305,7 @@ namespace PathCamEditor
                 GridWidth = (int)ToolConfig.GridWidth
             };
 
-            // set dimensions in the paint_measures object
+            // The crop state starts as the whole snapshot.
             Image.Shapes.CropInfo = new CropInfo(Image.Snapshot, Image.Snapshot, new Rectangle(0, 0, Image.Snapshot.Width, Image.Snapshot.Height));
 
             // The undo stack wraps Image.Shapes after the grid was removed and the crop info was
@@ -351,7 +349,7 @@ namespace PathCamEditor
             PopMenu.Renderer = new ToolStripProfessionalRenderer(new CustomColorTable());
 
             // initialize the sequence number combobox
-            cb_Seq_Start.Items.AddRange(Enumerable.Range(1, 99).Select(i => i.ToString()).Cast<Object>().ToArray());
+            cb_Seq_Start.Items.AddRange(Enumerable.Range(1, 99).Select(i => i.ToString()).ToArray());
 
             tb_Seq_Prefix.Text = ToolConfig.SequencePrefix;
             tb_Seq_Postfix.Text = ToolConfig.SequenceSuffix;
@@ -364,15 +362,9 @@ namespace PathCamEditor
             cb_Seq_Start.SelectedItem = cb_Seq_Start.Items.Contains(ToolConfig.SequenceStart) ?
                 ToolConfig.SequenceStart : cb_Seq_Start.Items[0];
 
-            Panel panel = pnl_Save;
-            ToolStripMenuItem toolStripMenuItem = mnuSave;
-            Boolean visible;
             // The save menu item, its separator, the no-save item and the save panel are shown
             // only in the studio host.
-            mnuNoSave.Visible = visible = mnuSeparator1.Visible = isStudio;
-            Boolean visible2;
-            toolStripMenuItem.Visible = (visible2 = visible);
-            panel.Visible = visible2;
+            mnuNoSave.Visible = mnuSeparator1.Visible = mnuSave.Visible = pnl_Save.Visible = isStudio;
 
             // Fill font lists
             foreach (FontFamily family in FontFamily.Families)
@@ -460,11 +452,10 @@ namespace PathCamEditor
 
         private void OnUndoStackPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            bool canSave, canUndoRedo;
             // Saving is allowed exactly when there is something to undo, so an unchanged image
             // cannot be saved and undoing everything disables save again.
-            mnuSave.Enabled = pbSave.Enabled = canSave = UndoStack.CanUndo;
-            undoToolStripMenuItem.Enabled = undoAllToolStripMenuItem.Enabled = canUndoRedo = canSave;
+            mnuSave.Enabled = pbSave.Enabled = UndoStack.CanUndo;
+            undoToolStripMenuItem.Enabled = undoAllToolStripMenuItem.Enabled = UndoStack.CanUndo;
             pbSave.Image = pbSave.Enabled ? Properties.Resources.Save : Properties.Resources.Save_Disabled;
             redotoolStripMenuItem.Enabled = UndoStack.CanRedo;
         }
