@@ -65,11 +65,11 @@ namespace DinoLiteHelper
         private static async Task Main(string[] args)
         {
             // Create and start the background STA thread that initializes the device and pumps Win32 messages.
-            var t = new Thread(PumpThread) { IsBackground = true };
+            var thread = new Thread(PumpThread) { IsBackground = true };
             // The apartment must be set before Start, because SetApartmentState throws once the
             // thread is running.
-            t.SetApartmentState(ApartmentState.STA);
-            t.Start();
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
 
             // Wait for the device to be initialized before performing AMR reads.
             _initialized.WaitOne();
@@ -83,8 +83,8 @@ namespace DinoLiteHelper
                 while (true) 
                 {
                     Thread.Sleep(50);
-                    var x = GetAMR(0);
-                    Console.WriteLine($"AMR: {x:0.0###}");
+                    var amr = GetAMR(0);
+                    Console.WriteLine($"AMR: {amr:0.0###}");
                 }
             }
             try

@@ -73,7 +73,7 @@ namespace PathCamEditor
                                     RetrType.External,
                                     ChainApproxMethod.ChainApproxSimple);
 
-                                var res = contours
+                                var chip = contours
                                     .ToArrayOfArray()
                                     .Where(c => c.Length >= 32)
                                     .Select(points =>
@@ -108,16 +108,16 @@ namespace PathCamEditor
                                         // band.
                                         return x.distances.Count(d =>
                                         {
-                                            var rateX = d / x.halfWidth;
-                                            var rateY = x.halfWidth / d;
-                                            return rateX >= 0.85 && rateY >= 0.85;
+                                            var distanceToRadius = d / x.halfWidth;
+                                            var radiusToDistance = x.halfWidth / d;
+                                            return distanceToRadius >= 0.85 && radiusToDistance >= 0.85;
                                         }) > x.points.Length * 0.9;
                                     })
                                     .OrderBy(x => point != null ? System.Math.Sqrt(((x.center.X - (point.Value.X * scale)) * (x.center.X - (point.Value.X * scale))) + ((x.center.Y - (point.Value.Y * scale)) * (x.center.Y - (point.Value.Y * scale)))) : 0)
                                     .FirstOrDefault();
 
                                 // This returns null when no contour passes every filter.
-                                return res?.scaledRect;
+                                return chip?.scaledRect;
                             }
                         }
                     }
@@ -151,7 +151,7 @@ namespace PathCamEditor
                                 using (var contours = new VectorOfVectorOfPoint())
                                 {
                                     CvInvoke.FindContours(adaptiveThresholdImage, contours, null, RetrType.List, ChainApproxMethod.LinkRuns);
-                                    var res = Enumerable
+                                    var chip = Enumerable
                                         .Range(0, contours.Size)
                                         .Select(i => contours[i])
                                         .Where(contour => contour.Size >= 32)
@@ -181,7 +181,7 @@ namespace PathCamEditor
                                         .OrderByDescending(x => x.area)
                                         .FirstOrDefault();
 
-                                    return res?.scaledRect;
+                                    return chip?.scaledRect;
                                 }
                             }
                         }
