@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests
 {
-    // E7-E10: inserting images, selecting and editing, the clipboard, undo.
+    // Inserting images, selecting and editing, the clipboard, undo.
     public class DrawingEditTests
     {
         // Mono's file dialog may hang closing while it makes thumbnails of the pictures it lists: it

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests
 {
-    // E3-E6: the drawing tools, chosen from their pictures and menus, used with the mouse on the image.
+    // The drawing tools, chosen from their pictures and menus, used with the mouse on the image.
     public class DrawingToolTests
     {
         static readonly int Activated = Color.FromArgb(255, 140, 0).ToArgb();

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests
 {
-    // E1, E2, E19, E20: the editor opened as the example host opens it.
+    // The editor opened as the example host opens it.
     public class EditorHostTests
     {
         [Fact]

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests
 {
-    // E11-E13: scale chip, measuring tools and measuring grid, driven as the example host wires them.
+    // Scale chip, measuring tools and measuring grid, driven as the example host wires them.
     public class MeasuringTests
     {
         static void Wait(Func<bool> done)

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests
 {
-    // E14-E18: selection areas, saving and the dialogs, answered from a timer inside their modal loop.
+    // Selection areas, saving and the dialogs, answered from a timer inside their modal loop.
     public class SelectionAreaTests : IDisposable
     {
         private readonly string _dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "sel" + Guid.NewGuid().ToString("N"))).FullName;
