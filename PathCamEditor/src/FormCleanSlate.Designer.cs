@@ -15,8 +15,8 @@ namespace PathCamEditor
         private System.Windows.Forms.Button btnMoreColors;
         private System.Windows.Forms.Panel pnl_Colors;
         private System.Windows.Forms.PictureBox pbSelectColorSmall;
-        private System.Windows.Forms.Panel pnlTrans;
-        private System.Windows.Forms.Label lblTrans;
+        private System.Windows.Forms.Panel pnlRotation;
+        private System.Windows.Forms.Label lblRotation;
         private ColorSlider.ColorSlider sld_Angle;
         private CommonResource.CompositedPanel pnl_pBox;
         private System.Windows.Forms.PictureBox pboxSnapshot;
@@ -25,7 +25,7 @@ namespace PathCamEditor
         private System.Windows.Forms.PictureBox pb_Zoom;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Label lbl_Angle;
-        private System.Windows.Forms.Label lbl_BZoom;
+        private System.Windows.Forms.Label lbl_AngleCaption;
         private System.Windows.Forms.RadioButton rb_Board02;
         private System.Windows.Forms.RadioButton rb_Board08;
         private System.Windows.Forms.RadioButton rb_Board07;
@@ -82,12 +82,12 @@ namespace PathCamEditor
             this.rb_Board01 = new System.Windows.Forms.RadioButton();
             this.rb_Board08 = new System.Windows.Forms.RadioButton();
             this.rb_Board07 = new System.Windows.Forms.RadioButton();
-            this.pnlTrans = new System.Windows.Forms.Panel();
+            this.pnlRotation = new System.Windows.Forms.Panel();
             this.panel1 = new System.Windows.Forms.Panel();
             this.lbl_Angle = new System.Windows.Forms.Label();
             this.sld_Angle = new ColorSlider.ColorSlider();
-            this.lbl_BZoom = new System.Windows.Forms.Label();
-            this.lblTrans = new System.Windows.Forms.Label();
+            this.lbl_AngleCaption = new System.Windows.Forms.Label();
+            this.lblRotation = new System.Windows.Forms.Label();
             this.pnl_Pen = new System.Windows.Forms.Panel();
             this.pnl_Colors = new System.Windows.Forms.Panel();
             this.pbSelectColorSmall = new System.Windows.Forms.PictureBox();
@@ -102,7 +102,7 @@ namespace PathCamEditor
             this.pnl_Draw.SuspendLayout();
             this.pnlBottom.SuspendLayout();
             this.panel2.SuspendLayout();
-            this.pnlTrans.SuspendLayout();
+            this.pnlRotation.SuspendLayout();
             this.panel1.SuspendLayout();
             this.pnl_Pen.SuspendLayout();
             this.pnl_Colors.SuspendLayout();
@@ -120,7 +120,7 @@ namespace PathCamEditor
             this.pnl_Draw.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(185)))), ((int)(((byte)(217)))), ((int)(((byte)(235)))));
             this.pnl_Draw.Controls.Add(this.pnlBottom);
             this.pnl_Draw.Controls.Add(this.panel2);
-            this.pnl_Draw.Controls.Add(this.pnlTrans);
+            this.pnl_Draw.Controls.Add(this.pnlRotation);
             this.pnl_Draw.Controls.Add(this.pnl_Pen);
             this.pnl_Draw.Dock = System.Windows.Forms.DockStyle.Right;
             this.pnl_Draw.Location = new System.Drawing.Point(1094, 0);
@@ -350,22 +350,22 @@ namespace PathCamEditor
             this.rb_Board07.UseVisualStyleBackColor = true;
             this.rb_Board07.CheckedChanged += new System.EventHandler(this.rb_Board07_CheckedChanged);
             // 
-            // pnlTrans
+            // pnlRotation
             // 
-            this.pnlTrans.BackColor = System.Drawing.Color.Transparent;
-            this.pnlTrans.Controls.Add(this.panel1);
-            this.pnlTrans.Controls.Add(this.lblTrans);
-            this.pnlTrans.Dock = System.Windows.Forms.DockStyle.Top;
-            this.pnlTrans.Location = new System.Drawing.Point(0, 140);
-            this.pnlTrans.Name = "pnlTrans";
-            this.pnlTrans.Size = new System.Drawing.Size(276, 84);
-            this.pnlTrans.TabIndex = 123;
+            this.pnlRotation.BackColor = System.Drawing.Color.Transparent;
+            this.pnlRotation.Controls.Add(this.panel1);
+            this.pnlRotation.Controls.Add(this.lblRotation);
+            this.pnlRotation.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlRotation.Location = new System.Drawing.Point(0, 140);
+            this.pnlRotation.Name = "pnlRotation";
+            this.pnlRotation.Size = new System.Drawing.Size(276, 84);
+            this.pnlRotation.TabIndex = 123;
             // 
             // panel1
             // 
             this.panel1.Controls.Add(this.lbl_Angle);
             this.panel1.Controls.Add(this.sld_Angle);
-            this.panel1.Controls.Add(this.lbl_BZoom);
+            this.panel1.Controls.Add(this.lbl_AngleCaption);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel1.Location = new System.Drawing.Point(0, 26);
             this.panel1.Name = "panel1";
@@ -417,31 +417,31 @@ namespace PathCamEditor
             this.sld_Angle.Value = 0;
             this.sld_Angle.ValueChanged += new System.EventHandler(this.sld_Angle_ValueChanged);
             // 
-            // lbl_BZoom
+            // lbl_AngleCaption
             // 
-            this.lbl_BZoom.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lbl_BZoom.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(35)))), ((int)(((byte)(50)))), ((int)(((byte)(107)))));
-            this.lbl_BZoom.Location = new System.Drawing.Point(13, 8);
-            this.lbl_BZoom.Margin = new System.Windows.Forms.Padding(3, 8, 3, 0);
-            this.lbl_BZoom.Name = "lbl_BZoom";
-            this.lbl_BZoom.Size = new System.Drawing.Size(125, 17);
-            this.lbl_BZoom.TabIndex = 33;
-            this.lbl_BZoom.Text = "Angle: ";
-            this.lbl_BZoom.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.lbl_AngleCaption.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_AngleCaption.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(35)))), ((int)(((byte)(50)))), ((int)(((byte)(107)))));
+            this.lbl_AngleCaption.Location = new System.Drawing.Point(13, 8);
+            this.lbl_AngleCaption.Margin = new System.Windows.Forms.Padding(3, 8, 3, 0);
+            this.lbl_AngleCaption.Name = "lbl_AngleCaption";
+            this.lbl_AngleCaption.Size = new System.Drawing.Size(125, 17);
+            this.lbl_AngleCaption.TabIndex = 33;
+            this.lbl_AngleCaption.Text = "Angle: ";
+            this.lbl_AngleCaption.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
-            // lblTrans
+            // lblRotation
             // 
-            this.lblTrans.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lblTrans.Dock = System.Windows.Forms.DockStyle.Top;
-            this.lblTrans.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblTrans.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(15)))), ((int)(((byte)(56)))), ((int)(((byte)(96)))));
-            this.lblTrans.Location = new System.Drawing.Point(0, 0);
-            this.lblTrans.Margin = new System.Windows.Forms.Padding(3, 8, 3, 0);
-            this.lblTrans.Name = "lblTrans";
-            this.lblTrans.Size = new System.Drawing.Size(276, 26);
-            this.lblTrans.TabIndex = 31;
-            this.lblTrans.Text = "Rotation";
-            this.lblTrans.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lblRotation.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.lblRotation.Dock = System.Windows.Forms.DockStyle.Top;
+            this.lblRotation.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRotation.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(15)))), ((int)(((byte)(56)))), ((int)(((byte)(96)))));
+            this.lblRotation.Location = new System.Drawing.Point(0, 0);
+            this.lblRotation.Margin = new System.Windows.Forms.Padding(3, 8, 3, 0);
+            this.lblRotation.Name = "lblRotation";
+            this.lblRotation.Size = new System.Drawing.Size(276, 26);
+            this.lblRotation.TabIndex = 31;
+            this.lblRotation.Text = "Rotation";
+            this.lblRotation.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // pnl_Pen
             // 
@@ -601,7 +601,7 @@ namespace PathCamEditor
             this.pnlBottom.ResumeLayout(false);
             this.panel2.ResumeLayout(false);
             this.panel2.PerformLayout();
-            this.pnlTrans.ResumeLayout(false);
+            this.pnlRotation.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             this.pnl_Pen.ResumeLayout(false);
